@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+using Lotto.Wheels;
+
+namespace Lotto.Sistemi
+{
+	/// <summary>
+	/// Uses the 23 distinct numbers from the newest draws.
+	/// </summary>
+	public class Sistem_3_6_23_last : Wheel_3_6_23
+	{
+		public Sistem_3_6_23_last(Form fParent, Lotto.DrawDate[] alDraws)
+		{
+			this.draws = alDraws;
+			this.parent = fParent;
+			this.recalcAfterDrawsFactor = 1;
+			this.usedNumbersMode = 1;
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+
+namespace Lotto.Sistemi
+{
+    /// <summary>
+    /// Fills the 30-position pool from the latest draws, using usedNumbersMode 1.
+    /// </summary>
+    public class Sistem_4_6_30_last : Lotto.Wheels.Wheel_4_6_30
+    {
+        public Sistem_4_6_30_last(Form fParent, DrawDate[] alDraws)
+        {
+            draws = alDraws;
+            parent = fParent;            
+            recalcAfterDrawsFactor = 1;
+            usedNumbersMode = 1;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+
+namespace Lotto.Sistemi
+{
+    /// <summary>
+    /// Fills the 10-position pool from the latest draws, using usedNumbersMode 1.
+    /// </summary>
+    public class Sistem_4_7_10_a_last : Lotto.Wheels.Wheel_4_7_10_a
+    {
+        public Sistem_4_7_10_a_last(Form fParent, DrawDate[] alDraws)
+        {
+            draws = alDraws;
+            parent = fParent;            
+            recalcAfterDrawsFactor = 1;
+            usedNumbersMode = 1;
+        }
+    }
+}

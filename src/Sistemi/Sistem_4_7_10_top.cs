@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+
+namespace Lotto.Sistemi
+{
+    public class Sistem_4_7_10_top : Lotto.Wheels.Wheel_4_7_10
+    {
+        public Sistem_4_7_10_top(Form fParent, DrawDate[] alDraws)
+        {
+            draws = alDraws;
+            parent = fParent;            
+            // Kept equal to usedNumbersCount of Wheel_4_7_10, so change both together.
+            usedTopNumbersCount = 10;
+            recalcAfterDrawsFactor = 1;
+        }
+    }
+}

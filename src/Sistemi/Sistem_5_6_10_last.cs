@@ -1,0 +1,22 @@
+using Lotto.Wheels;
+using System.Windows.Forms;
+
+namespace Lotto.Sistemi
+{
+    public class Sistem_5_6_10_last : Wheel_5_6_10
+    {
+        public Sistem_5_6_10_last(Form fParent, DrawDate[] alDraws)
+        {
+
+
+            draws = alDraws;
+            parent = fParent;
+
+            recalcAfterDrawsFactor = 1;
+            // Only the _last variants set usedNumbersMode; _top sets usedTopNumbersCount instead.
+            usedNumbersMode = 1;
+
+        }
+
+    }
+}

@@ -1,0 +1,22 @@
+using Lotto.Wheels;
+using System.Windows.Forms;
+
+namespace Lotto.Sistemi
+{
+    public class Sistem_5_7_12_a_last : Wheel_5_7_12_a
+    {
+        public Sistem_5_7_12_a_last(Form fParent, DrawDate[] alDraws)
+        {
+
+
+            draws = alDraws;
+            parent = fParent;
+
+            recalcAfterDrawsFactor = 1;
+            // Only the _last variants set usedNumbersMode; _top sets usedTopNumbersCount instead.
+            usedNumbersMode = 1;
+
+        }
+
+    }
+}
