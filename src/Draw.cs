@@ -3,6 +3,185 @@ using System.Collections;
 
 namespace Lotto
 {
+    /// <summary>
+    /// Seven drawn (or played) numbers, 1..37.
+    /// </summary>
+    public class Draw
+    {
+        private byte[] numbers = new byte[7];
+
+        public Draw()
+        {
+        }
+
+        public Draw(byte num1, byte num2, byte num3, byte num4, byte num5, byte num6, byte num7)
+        {
+            setNumber(0, num1);
+            setNumber(1, num2);
+            setNumber(2, num3);
+            setNumber(3, num4);
+            setNumber(4, num5);
+            setNumber(5, num6);
+            setNumber(6, num7);
+        }
+
+        public byte getNumber(int index)
+        {
+            return numbers[index];
+        }
+
+        public void setNumber(int index, byte number)
+        {
+            numbers[index] = number;
+        }
+
+        public int CountOdd()
+        {
+            int res = 0;
+            for (int i = 0; i < 7; i++)
+            {
+                if (numbers[i] % 2 == 1)
+                {
+                    res++;
+                }
+            }
+            return res;
+        }
+
+        /// <summary>
+        /// Low numbers are the lower half of 1..37, that is 1..18.
+        /// </summary>
+        public int CountLow()
+        {
+            int res = 0;
+            for (int i = 0; i < 7; i++)
+            {
+                if (numbers[i] <= 18)
+                {
+                    res++;
+                }
+            }
+            return res;
+        }
+
+        public int CalculateSum()
+        {
+            int res = 0;
+            for (int i = 0; i < 7; i++)
+            {
+                res += numbers[i];
+            }
+            return res;
+        }
+
+        /// <summary>
+        /// Index into Statistics.consText: the lengths of the runs of consecutive numbers, longest
+        /// first, so 1,2,3,10,11,20,30 gives "3-2-1-1".
+        /// </summary>
+        public int CalculateConsecutive()
+        {
+            byte[] sorted = (byte[])numbers.Clone();
+            Array.Sort(sorted);
+            ArrayList runs = new ArrayList();
+            int run = 1;
+            for (int i = 1; i <= 7; i++)
+            {
+                if (i < 7 && sorted[i] == sorted[i - 1] + 1)
+                {
+                    run++;
+                }
+                else
+                {
+                    runs.Add(run);
+                    run = 1;
+                }
+            }
+            runs.Sort();
+            runs.Reverse();
+            string text = "";
+            foreach (int r in runs)
+            {
+                text += (text.Length > 0 ? "-" : "") + r;
+            }
+            if (runs.Count == 1)
+            {
+                text += "-0";
+            }
+            return Array.IndexOf(Statistics.consText, text);
+        }
+
+        /// <summary>
+        /// How many numbers fall in 1-10, 11-20, 21-30 and 31-37.
+        /// </summary>
+        public byte[] CalculateNumberGroups()
+        {
+            byte[] groups = new byte[4];
+            for (int i = 0; i < 7; i++)
+            {
+                groups[Math.Min((numbers[i] - 1) / 10, 3)]++;
+            }
+            return groups;
+        }
+
+        /// <summary>
+        /// How many numbers this draw shares with another.
+        /// </summary>
+        public int CalculatePrevious(Draw other)
+        {
+            int res = 0;
+            for (int i = 0; i < 7; i++)
+            {
+                for (int j = 0; j < 7; j++)
+                {
+                    if (numbers[i] == other.getNumber(j))
+                    {
+                        res++;
+                    }
+                }
+            }
+            return res;
+        }
+
+        /// <summary>
+        /// Sum of the times drawn (column 0 of Statistics.CalculateNumbers) of the seven numbers.
+        /// </summary>
+        public ushort calcNumberWeight(ushort[,] numbersStats)
+        {
+            int res = 0;
+            for (int i = 0; i < 7; i++)
+            {
+                res += numbersStats[numbers[i], 0];
+            }
+            return (ushort)res;
+        }
+
+        public ushort calcNumberWeight(ushort[] numbersList)
+        {
+            int res = 0;
+            for (int i = 0; i < 7; i++)
+            {
+                res += numbersList[numbers[i]];
+            }
+            return (ushort)res;
+        }
+
+        /// <summary>
+        /// Sum of the times drawn together over the 21 pairs of the seven numbers.
+        /// </summary>
+        public ushort calcMatrixWeight(ushort[,] matrix)
+        {
+            int res = 0;
+            for (int i = 0; i < 6; i++)
+            {
+                for (int j = i + 1; j < 7; j++)
+                {
+                    res += matrix[numbers[i], numbers[j]];
+                }
+            }
+            return (ushort)res;
+        }
+    }
+
     public class DrawWeight : Draw
     {
         private ushort numberWeight = 0;
@@ -89,6 +268,34 @@ namespace Lotto
         public DateTime getDatum()
         {
             return this.datum;
+        }
+    }
+
+    /// <summary>
+    /// A draw with its date and its draw number in the week (1 or 2).
+    /// </summary>
+    public class DrawDate : DrawDateWeight
+    {
+        private byte drawNumber = 1;
+
+        public DrawDate()
+        {
+        }
+
+        public DrawDate(byte num1, byte num2, byte num3, byte num4, byte num5, byte num6, byte num7, DateTime data, byte drawNum)
+            : base(num1, num2, num3, num4, num5, num6, num7, data)
+        {
+            setDrawNumber(drawNum);
+        }
+
+        public byte getDrawNumber()
+        {
+            return this.drawNumber;
+        }
+
+        public void setDrawNumber(byte drawNum)
+        {
+            this.drawNumber = drawNum;
         }
     }
 

@@ -11,7 +11,7 @@ namespace Lotto.Sistemi
             parent = fParent;
             // A factor of 1 recalculates the fourteen numbers after every new draw.
             recalcAfterDrawsFactor = 1;
-            usedNumbersMode = numbersModes.Last; //последние 
+            usedNumbersMode = 1; //последние 
         }
     }
     public class Sistem_6_7_14_top : Lotto.Wheels.Wheel_6_7_14_mm
