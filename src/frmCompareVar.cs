@@ -2327,9 +2327,9 @@ namespace Lotto
 			cbNoneTK.Checked=false;
 			cbInverseTK.Checked=false;
 			
-			cbAllTK.Checked=false;
-			cbNoneTK.Checked=false;
-			cbInverseTK.Checked=false;
+			cbAllOther.Checked=false;
+			cbNoneOther.Checked=false;
+			cbInverseOther.Checked=false;
 		}
 
 		/// <summary>
