@@ -1,6 +1,5 @@
 namespace Lotto {
 using System;
-using Utility;
 using System.IO;
 using System.Collections;
 using System.ComponentModel;
@@ -1678,7 +1677,7 @@ public partial class frmTopCombs : System.Windows.Forms.Form {
 	private void checkTopCombs(DrawHit[] topDraws, DrawHit newDraw, int iStart) {
 		int index = 0;
 		int iTest = iStart;
-		for(int i=0; i<topDraws.GetUpperBound(0); i++) {
+		for(int i=0; i<=topDraws.GetUpperBound(0); i++) {
 			DrawHit topDraw = topDraws[i];
 			if (topDraw!=null) {
 				if (topDraw.getHit(iTest)<newDraw.getHit(iTest)) {
@@ -1717,7 +1716,7 @@ public partial class frmTopCombs : System.Windows.Forms.Form {
 	/// </summary>
 	private void checkTopCombsDobivka(DrawHit[] topDraws, DrawHit newDraw, int iStart) {
 		int index = -1;
-		for (int i=0; i<topDraws.GetUpperBound(0); i++) {
+		for (int i=0; i<=topDraws.GetUpperBound(0); i++) {
 			DrawHit topDraw = topDraws[i];
 			if (topDraw!=null) {
 				if (topDraw.getDobivka(iStart)>newDraw.getDobivka(iStart)) {
