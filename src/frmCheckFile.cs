@@ -798,7 +798,11 @@ namespace Lotto
                 {
                     this.pastDraws = DrawsFile.readAllArray(0, -1, -1);
                 }
-                this.lblNumbCombStats.Text = this.pastDraws.Count + " влечења земени во предвид";
+                // With no draws readAllArray has already said so and gives null.
+                if (this.pastDraws != null)
+                {
+                    this.lblNumbCombStats.Text = this.pastDraws.Count + " влечења земени во предвид";
+                }
             }
             catch (Exception ex)
             {
@@ -886,8 +890,9 @@ namespace Lotto
             }
             string sortType = ListViewItemComparer.SORT_TYPE_INT;
             // Row numbers and combination text are compared as strings, and all other columns as
-            // integers.
-            if (e.Column == 0 || e.Column == 1)
+            // integers once a check has filled them (Save is enabled only then); empty cells
+            // would not parse.
+            if (e.Column == 0 || e.Column == 1 || !this.btnSave.Enabled)
             {
                 sortType = ListViewItemComparer.SORT_TYPE_STRING;
             }
