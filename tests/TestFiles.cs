@@ -10,7 +10,7 @@ namespace Lotto.Tests
 {
 	/// <summary>
 	/// The program keeps its files beside the executable; under the tests that is the test host's
-	/// folder. Each test class that touches them derives from this and starts from no files.
+	/// folder. Each test class that touches them derives from this and starts from no files and no prices.
 	/// </summary>
 	public class TestFiles : IDisposable
 	{
@@ -20,6 +20,8 @@ namespace Lotto.Tests
 		public TestFiles()
 		{
 			Dispose();
+			Array.Clear(Constants.combCost, 0, Constants.combCost.Length);
+			Array.Clear(Constants.winCost, 0, Constants.winCost.Length);
 		}
 
 		public void Dispose()
