@@ -383,7 +383,7 @@ namespace Lotto
 			int iIndex = 0;
 			int iS = iStart;
 
-			for(int i=0; i < topDraws.GetUpperBound(0); i++)
+			for(int i=0; i <= topDraws.GetUpperBound(0); i++)
 			{
 				if(topDraws[i] != null)
 				{
