@@ -88,8 +88,8 @@ namespace Lotto
             }
         }
         /// <summary>
-        /// Removes every value whose text equals sValue. The list that replaces it holds strings,
-        /// whatever type the values had before.
+        /// Removes every value whose text equals sValue. The others keep their type, which the
+        /// ticket calculation's Contains checks compare with.
         /// </summary>
         private void removeArrayElementByValue(FilterElement feTemp, String sValue)
         {
@@ -100,7 +100,7 @@ namespace Lotto
             {
                 if (aTempValue[i].ToString() != sValue)
                 {
-                    aTempAllValues.Add(aTempValue[i].ToString());
+                    aTempAllValues.Add(aTempValue[i]);
                 }
             }
             if (aTempAllValues.Count == 0)

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using System.IO;
-using ColumnSorterDemo;
 
 namespace Lotto
 {
@@ -175,8 +174,8 @@ namespace Lotto
 					{
 						for (int count = 0; count < pnlDraws.Controls.Count; count++)
 						{
-							// Matching is by exact name, so the text must be the bare number. "5"
-							// finds lblDraw5, but "05" finds nothing.
+							// Matching is by exact name: the list shows the numbers zero-padded, so
+							// "05" finds lblDraw05.
 							if (pnlDraws.Controls[count].Name == ("lblDraw" + numbers[number]))
 							{
 								Label lblCurrent = ((Label)(pnlDraws.Controls[count]));
@@ -410,9 +409,9 @@ namespace Lotto
 			{
 				FileStream fs = (System.IO.FileStream) sfdScenario.OpenFile();
 				StreamWriter r = new StreamWriter(fs);
-				r.Write(usedNumbers);							
+				r.Write(String.Join(",", usedNumbers.ToArray()));
 				r.Write(separator);
-				r.Write(fixedNumbers);							
+				r.Write(String.Join(",", fixedNumbers.ToArray()));
 				r.Close();
 				fs.Close();
 			}
@@ -422,23 +421,17 @@ namespace Lotto
 		{
 			if (ofdScenario.ShowDialog() == DialogResult.OK)
 			{
-				FileStream fs = new FileStream(ofdScenario.FileName, FileMode.Open, FileAccess.Read);
-				BinaryReader r = new BinaryReader(fs);				
-				long numBytes = r.BaseStream.Length;
-				byte[] bufferCount = new byte[numBytes];
-				char[] charBuffer = new char[numBytes];
-				r.Read(charBuffer, 0, (int)numBytes);
-				r.Read(bufferCount, 0, (int)numBytes);
-				string scen = Convert.ToBase64String(bufferCount, 0, (int)numBytes);
-				int index = scen.IndexOf(separator);
-				if (index > 0)
+				string[] lists = File.ReadAllText(ofdScenario.FileName).Split(new string[] { separator }, StringSplitOptions.None);
+				// The picked numbers come before the separator and the fixed ones after it; each
+				// is marked as a left or a right click on its label would mark it.
+				btnCancelAll_Click(sender, e);
+				for (int l = 0; l < lists.Length && l < 2; l++)
 				{
-					bufferCount = new byte[index];
-					r.Read(bufferCount, 0, index);
-					usedNumbers = (ArrayList)(object)bufferCount;										
+					foreach (string number in lists[l].Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+					{
+						lblNumber_MouseDown(pnlNumbers.Controls["lblNumber" + number.Trim()], new MouseEventArgs(l == 0 ? MouseButtons.Left : MouseButtons.Right, 1, 0, 0, 0));
+					}
 				}
-				r.Close();
-				fs.Close();
 			}
 		}
 
@@ -955,6 +948,11 @@ namespace Lotto
 		private void readDrawsFromFile()
 		{
 			currentDraws = DrawsFile.readAllArray(0, -1, -1);							
+			// With no draws file yet the list starts empty, so that the first draw can be added.
+			if (currentDraws == null)
+			{
+				currentDraws = new ArrayList();
+			}
 			fillDraws();
 		}
 

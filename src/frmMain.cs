@@ -75,38 +75,38 @@ namespace Lotto
             {
                 FilterElement item = (FilterElement)ie.Current;
 
-                if (item.getFilterType() == FilterType.FILTER_EVENODD)
+                if (item.getFilterType() == Filter.FILTER_TYPE_ODD)
                 {
                     filter2 = true;
                     allowed2 = item.getAllowedValues();
                 }
 
-                if (item.getFilterType() == FilterType.FILTER_LOWHIGH)
+                if (item.getFilterType() == Filter.FILTER_TYPE_LOW)
                 {
                     filter3 = true;
                     allowed1 = item.getAllowedValues();
                 }
 
-                if (item.getFilterType() == FilterType.FILTER_LIMIT)
+                if (item.getFilterType() == Filter.FILTER_TYPE_SUM)
                 {
                     filter4 = true;
                     lowLimit4 = item.getLowLimit();
                     highLimit4 = item.getHighLimit();
                 }
 
-                if (item.getFilterType() == FilterType.FILTER_CONSECUTIVE)
+                if (item.getFilterType() == Filter.FILTER_TYPE_CONSECUTIVE)
                 {
                     filter5 = true;
                     allowed5 = item.getAllowedValues();
                 }
 
-                if (item.getFilterType() == FilterType.FILTER_GROUPS)
+                if (item.getFilterType() == Filter.FILTER_TYPE_DECADES)
                 {
                     filter6 = true;
                     allowed6 = item.getAllowedValues();
                 }
 
-                if (item.getFilterType() == FilterType.FILTER_NUMBERGROUPS)
+                if (item.getFilterType() == Filter.FILTER_TYPE_DECADES_PART)
                 {
                     filter8 = true;
                     allowed7 = item.getAllowedValues();
@@ -123,7 +123,7 @@ namespace Lotto
                     }
                 }
 
-                if (item.getFilterType() == FilterType.FILTER_PREVIOUS)
+                if (item.getFilterType() == Filter.FILTER_TYPE_LAST_DRAW)
                 {
                     filter9 = true;
                     allowed9 = item.getAllowedValues();
@@ -132,7 +132,7 @@ namespace Lotto
                     previous = DrawsFile.getLastDraw();
                 }
 
-                if (item.getFilterType() == FilterType.FILTER_MATRIX)
+                if (item.getFilterType() == Filter.FILTER_TYPE_MATRIX)
                 {
                     filter10 = true;
 
