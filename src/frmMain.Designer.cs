@@ -1101,7 +1101,6 @@ namespace Lotto
 			this.pnlDraws.Name = "pnlDraws";
 			this.pnlDraws.Size = new System.Drawing.Size(290, 202);
 			this.pnlDraws.TabIndex = 1;
-			this.lblDraw01.BackColor = System.Drawing.Color.White;
 			this.lblDraw01.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw01.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw01.Location = new System.Drawing.Point(8, 8);
@@ -1109,7 +1108,6 @@ namespace Lotto
 			this.lblDraw01.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw01.TabIndex = 0;
 			this.lblDraw01.Text = "1";
-			this.lblDraw02.BackColor = System.Drawing.Color.White;
 			this.lblDraw02.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw02.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw02.Location = new System.Drawing.Point(48, 8);
@@ -1117,7 +1115,6 @@ namespace Lotto
 			this.lblDraw02.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw02.TabIndex = 1;
 			this.lblDraw02.Text = "2";
-			this.lblDraw03.BackColor = System.Drawing.Color.White;
 			this.lblDraw03.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw03.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw03.Location = new System.Drawing.Point(88, 8);
@@ -1125,7 +1122,6 @@ namespace Lotto
 			this.lblDraw03.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw03.TabIndex = 2;
 			this.lblDraw03.Text = "3";
-			this.lblDraw04.BackColor = System.Drawing.Color.White;
 			this.lblDraw04.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw04.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw04.Location = new System.Drawing.Point(128, 8);
@@ -1133,7 +1129,6 @@ namespace Lotto
 			this.lblDraw04.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw04.TabIndex = 3;
 			this.lblDraw04.Text = "4";
-			this.lblDraw05.BackColor = System.Drawing.Color.White;
 			this.lblDraw05.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw05.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw05.Location = new System.Drawing.Point(168, 8);
@@ -1141,7 +1136,6 @@ namespace Lotto
 			this.lblDraw05.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw05.TabIndex = 4;
 			this.lblDraw05.Text = "5";
-			this.lblDraw06.BackColor = System.Drawing.Color.White;
 			this.lblDraw06.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw06.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw06.Location = new System.Drawing.Point(208, 8);
@@ -1149,7 +1143,6 @@ namespace Lotto
 			this.lblDraw06.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw06.TabIndex = 5;
 			this.lblDraw06.Text = "6";
-			this.lblDraw07.BackColor = System.Drawing.Color.White;
 			this.lblDraw07.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw07.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw07.Location = new System.Drawing.Point(248, 8);
@@ -1157,7 +1150,6 @@ namespace Lotto
 			this.lblDraw07.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw07.TabIndex = 6;
 			this.lblDraw07.Text = "7";
-			this.lblDraw08.BackColor = System.Drawing.Color.White;
 			this.lblDraw08.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw08.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw08.Location = new System.Drawing.Point(8, 40);
@@ -1165,7 +1157,6 @@ namespace Lotto
 			this.lblDraw08.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw08.TabIndex = 7;
 			this.lblDraw08.Text = "8";
-			this.lblDraw09.BackColor = System.Drawing.Color.White;
 			this.lblDraw09.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw09.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw09.Location = new System.Drawing.Point(48, 40);
@@ -1173,7 +1164,6 @@ namespace Lotto
 			this.lblDraw09.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw09.TabIndex = 8;
 			this.lblDraw09.Text = "9";
-			this.lblDraw10.BackColor = System.Drawing.Color.White;
 			this.lblDraw10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw10.Location = new System.Drawing.Point(88, 40);
@@ -1181,7 +1171,6 @@ namespace Lotto
 			this.lblDraw10.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw10.TabIndex = 9;
 			this.lblDraw10.Text = "10";
-			this.lblDraw11.BackColor = System.Drawing.Color.White;
 			this.lblDraw11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw11.Location = new System.Drawing.Point(128, 40);
@@ -1189,7 +1178,6 @@ namespace Lotto
 			this.lblDraw11.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw11.TabIndex = 10;
 			this.lblDraw11.Text = "11";
-			this.lblDraw12.BackColor = System.Drawing.Color.White;
 			this.lblDraw12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw12.Location = new System.Drawing.Point(168, 40);
@@ -1197,7 +1185,6 @@ namespace Lotto
 			this.lblDraw12.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw12.TabIndex = 11;
 			this.lblDraw12.Text = "12";
-			this.lblDraw13.BackColor = System.Drawing.Color.White;
 			this.lblDraw13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw13.Location = new System.Drawing.Point(208, 40);
@@ -1205,7 +1192,6 @@ namespace Lotto
 			this.lblDraw13.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw13.TabIndex = 12;
 			this.lblDraw13.Text = "13";
-			this.lblDraw14.BackColor = System.Drawing.Color.White;
 			this.lblDraw14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw14.Location = new System.Drawing.Point(248, 40);
@@ -1213,7 +1199,6 @@ namespace Lotto
 			this.lblDraw14.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw14.TabIndex = 13;
 			this.lblDraw14.Text = "14";
-			this.lblDraw15.BackColor = System.Drawing.Color.White;
 			this.lblDraw15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw15.Location = new System.Drawing.Point(8, 72);
@@ -1221,7 +1206,6 @@ namespace Lotto
 			this.lblDraw15.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw15.TabIndex = 14;
 			this.lblDraw15.Text = "15";
-			this.lblDraw16.BackColor = System.Drawing.Color.White;
 			this.lblDraw16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw16.Location = new System.Drawing.Point(48, 72);
@@ -1229,7 +1213,6 @@ namespace Lotto
 			this.lblDraw16.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw16.TabIndex = 15;
 			this.lblDraw16.Text = "16";
-			this.lblDraw17.BackColor = System.Drawing.Color.White;
 			this.lblDraw17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw17.Location = new System.Drawing.Point(88, 72);
@@ -1237,7 +1220,6 @@ namespace Lotto
 			this.lblDraw17.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw17.TabIndex = 16;
 			this.lblDraw17.Text = "17";
-			this.lblDraw18.BackColor = System.Drawing.Color.White;
 			this.lblDraw18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw18.Location = new System.Drawing.Point(128, 72);
@@ -1245,7 +1227,6 @@ namespace Lotto
 			this.lblDraw18.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw18.TabIndex = 17;
 			this.lblDraw18.Text = "18";
-			this.lblDraw19.BackColor = System.Drawing.Color.White;
 			this.lblDraw19.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw19.Location = new System.Drawing.Point(168, 72);
@@ -1253,7 +1234,6 @@ namespace Lotto
 			this.lblDraw19.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw19.TabIndex = 18;
 			this.lblDraw19.Text = "19";
-			this.lblDraw20.BackColor = System.Drawing.Color.White;
 			this.lblDraw20.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw20.Location = new System.Drawing.Point(208, 72);
@@ -1261,7 +1241,6 @@ namespace Lotto
 			this.lblDraw20.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw20.TabIndex = 19;
 			this.lblDraw20.Text = "20";
-			this.lblDraw21.BackColor = System.Drawing.Color.White;
 			this.lblDraw21.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw21.Location = new System.Drawing.Point(248, 72);
@@ -1269,7 +1248,6 @@ namespace Lotto
 			this.lblDraw21.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw21.TabIndex = 20;
 			this.lblDraw21.Text = "21";
-			this.lblDraw22.BackColor = System.Drawing.Color.White;
 			this.lblDraw22.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw22.Location = new System.Drawing.Point(8, 104);
@@ -1277,7 +1255,6 @@ namespace Lotto
 			this.lblDraw22.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw22.TabIndex = 21;
 			this.lblDraw22.Text = "22";
-			this.lblDraw23.BackColor = System.Drawing.Color.White;
 			this.lblDraw23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw23.Location = new System.Drawing.Point(48, 104);
@@ -1285,7 +1262,6 @@ namespace Lotto
 			this.lblDraw23.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw23.TabIndex = 22;
 			this.lblDraw23.Text = "23";
-			this.lblDraw24.BackColor = System.Drawing.Color.White;
 			this.lblDraw24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw24.Location = new System.Drawing.Point(88, 104);
@@ -1293,7 +1269,6 @@ namespace Lotto
 			this.lblDraw24.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw24.TabIndex = 23;
 			this.lblDraw24.Text = "24";
-			this.lblDraw25.BackColor = System.Drawing.Color.White;
 			this.lblDraw25.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw25.Location = new System.Drawing.Point(128, 104);
@@ -1301,7 +1276,6 @@ namespace Lotto
 			this.lblDraw25.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw25.TabIndex = 24;
 			this.lblDraw25.Text = "25";
-			this.lblDraw26.BackColor = System.Drawing.Color.White;
 			this.lblDraw26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw26.Location = new System.Drawing.Point(168, 104);
@@ -1309,7 +1283,6 @@ namespace Lotto
 			this.lblDraw26.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw26.TabIndex = 25;
 			this.lblDraw26.Text = "26";
-			this.lblDraw27.BackColor = System.Drawing.Color.White;
 			this.lblDraw27.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw27.Location = new System.Drawing.Point(208, 104);
@@ -1317,7 +1290,6 @@ namespace Lotto
 			this.lblDraw27.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw27.TabIndex = 26;
 			this.lblDraw27.Text = "27";
-			this.lblDraw28.BackColor = System.Drawing.Color.White;
 			this.lblDraw28.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw28.Location = new System.Drawing.Point(248, 104);
@@ -1325,7 +1297,6 @@ namespace Lotto
 			this.lblDraw28.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw28.TabIndex = 27;
 			this.lblDraw28.Text = "28";
-			this.lblDraw29.BackColor = System.Drawing.Color.White;
 			this.lblDraw29.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw29.Location = new System.Drawing.Point(8, 136);
@@ -1333,7 +1304,6 @@ namespace Lotto
 			this.lblDraw29.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw29.TabIndex = 28;
 			this.lblDraw29.Text = "29";
-			this.lblDraw30.BackColor = System.Drawing.Color.White;
 			this.lblDraw30.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw30.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw30.Location = new System.Drawing.Point(48, 136);
@@ -1341,7 +1311,6 @@ namespace Lotto
 			this.lblDraw30.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw30.TabIndex = 29;
 			this.lblDraw30.Text = "30";
-			this.lblDraw31.BackColor = System.Drawing.Color.White;
 			this.lblDraw31.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw31.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw31.Location = new System.Drawing.Point(88, 136);
@@ -1349,7 +1318,6 @@ namespace Lotto
 			this.lblDraw31.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw31.TabIndex = 30;
 			this.lblDraw31.Text = "31";
-			this.lblDraw32.BackColor = System.Drawing.Color.White;
 			this.lblDraw32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw32.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw32.Location = new System.Drawing.Point(128, 136);
@@ -1357,7 +1325,6 @@ namespace Lotto
 			this.lblDraw32.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw32.TabIndex = 31;
 			this.lblDraw32.Text = "32";
-			this.lblDraw33.BackColor = System.Drawing.Color.White;
 			this.lblDraw33.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw33.Location = new System.Drawing.Point(168, 136);
@@ -1365,7 +1332,6 @@ namespace Lotto
 			this.lblDraw33.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw33.TabIndex = 32;
 			this.lblDraw33.Text = "33";
-			this.lblDraw34.BackColor = System.Drawing.Color.White;
 			this.lblDraw34.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw34.Location = new System.Drawing.Point(208, 136);
@@ -1373,7 +1339,6 @@ namespace Lotto
 			this.lblDraw34.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw34.TabIndex = 33;
 			this.lblDraw34.Text = "34";
-			this.lblDraw35.BackColor = System.Drawing.Color.White;
 			this.lblDraw35.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw35.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw35.Location = new System.Drawing.Point(248, 136);
@@ -1381,7 +1346,6 @@ namespace Lotto
 			this.lblDraw35.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw35.TabIndex = 34;
 			this.lblDraw35.Text = "35";
-			this.lblDraw36.BackColor = System.Drawing.Color.White;
 			this.lblDraw36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw36.Location = new System.Drawing.Point(8, 168);
@@ -1389,7 +1353,6 @@ namespace Lotto
 			this.lblDraw36.Size = new System.Drawing.Size(32, 26);
 			this.lblDraw36.TabIndex = 35;
 			this.lblDraw36.Text = "36";
-			this.lblDraw37.BackColor = System.Drawing.Color.White;
 			this.lblDraw37.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblDraw37.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblDraw37.Location = new System.Drawing.Point(48, 168);
@@ -1712,13 +1675,13 @@ namespace Lotto
 			this.rbStatsAll.Checked = true;
 			this.rbStatsAll.Location = new System.Drawing.Point(8, 8);
 			this.rbStatsAll.Name = "rbStatsAll";
-			this.rbStatsAll.Size = new System.Drawing.Size(130, 20);
+			this.rbStatsAll.Size = new System.Drawing.Size(140, 20);
 			this.rbStatsAll.TabIndex = 0;
 			this.rbStatsAll.Text = "Сите влечења";
 			this.rbStatsAll.CheckedChanged += new System.EventHandler(this.rbStatsAll_CheckedChanged);
 			this.rbStatsLast.Location = new System.Drawing.Point(8, 32);
 			this.rbStatsLast.Name = "rbStatsLast";
-			this.rbStatsLast.Size = new System.Drawing.Size(130, 20);
+			this.rbStatsLast.Size = new System.Drawing.Size(140, 20);
 			this.rbStatsLast.TabIndex = 1;
 			this.rbStatsLast.Text = "Последни влечења:";
 			this.rbStatsLast.CheckedChanged += new System.EventHandler(this.rbStatsLast_CheckedChanged);
@@ -1726,19 +1689,19 @@ namespace Lotto
 			this.nudStats.Maximum = new decimal(new int[] {10000, 0, 0, 0});
 			this.nudStats.Minimum = new decimal(new int[] {1, 0, 0, 0});
 			this.nudStats.Value = new decimal(new int[] {20, 0, 0, 0});
-			this.nudStats.Location = new System.Drawing.Point(140, 32);
+			this.nudStats.Location = new System.Drawing.Point(152, 32);
 			this.nudStats.Name = "nudStats";
 			this.nudStats.Size = new System.Drawing.Size(70, 20);
 			this.nudStats.TabIndex = 2;
 			this.rbStatsDateFrom.Location = new System.Drawing.Point(8, 56);
 			this.rbStatsDateFrom.Name = "rbStatsDateFrom";
-			this.rbStatsDateFrom.Size = new System.Drawing.Size(130, 20);
+			this.rbStatsDateFrom.Size = new System.Drawing.Size(140, 20);
 			this.rbStatsDateFrom.TabIndex = 3;
 			this.rbStatsDateFrom.Text = "Од датум:";
 			this.rbStatsDateFrom.CheckedChanged += new System.EventHandler(this.rbStatsDateFrom_CheckedChanged);
 			this.dtpStatsFrom.Enabled = false;
 			this.dtpStatsFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-			this.dtpStatsFrom.Location = new System.Drawing.Point(140, 56);
+			this.dtpStatsFrom.Location = new System.Drawing.Point(152, 56);
 			this.dtpStatsFrom.Name = "dtpStatsFrom";
 			this.dtpStatsFrom.Size = new System.Drawing.Size(100, 20);
 			this.dtpStatsFrom.TabIndex = 4;
@@ -2165,7 +2128,7 @@ namespace Lotto
 			this.tpLastDraw.Name = "tpLastDraw";
 			this.tpLastDraw.Size = new System.Drawing.Size(960, 496);
 			this.tpLastDraw.TabIndex = 6;
-			this.tpLastDraw.Text = "Од претходно влечење";
+			this.tpLastDraw.Text = "Од претходно";
 			this.lvLastDraw.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
 				this.chLastSame,
 				this.chLastCount,
@@ -2549,7 +2512,7 @@ namespace Lotto
 			this.tpLHEO.Name = "tpLHEO";
 			this.tpLHEO.Size = new System.Drawing.Size(960, 496);
 			this.tpLHEO.TabIndex = 9;
-			this.tpLHEO.Text = "Мали/Големи и Парни/Непарни";
+			this.tpLHEO.Text = "Мал-Гол/Пар-Непар";
 			this.lvLHEO.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
 				this.chLHEOLH,
 				this.chLHEOEO,
@@ -2680,7 +2643,6 @@ namespace Lotto
 			this.pnlNumbers.Name = "pnlNumbers";
 			this.pnlNumbers.Size = new System.Drawing.Size(290, 202);
 			this.pnlNumbers.TabIndex = 0;
-			this.lblNumber1.BackColor = System.Drawing.Color.White;
 			this.lblNumber1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber1.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2692,7 +2654,6 @@ namespace Lotto
 			this.lblNumber1.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber1.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber2.BackColor = System.Drawing.Color.White;
 			this.lblNumber2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber2.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2704,7 +2665,6 @@ namespace Lotto
 			this.lblNumber2.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber2.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber3.BackColor = System.Drawing.Color.White;
 			this.lblNumber3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber3.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2716,7 +2676,6 @@ namespace Lotto
 			this.lblNumber3.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber3.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber4.BackColor = System.Drawing.Color.White;
 			this.lblNumber4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber4.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2728,7 +2687,6 @@ namespace Lotto
 			this.lblNumber4.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber4.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber5.BackColor = System.Drawing.Color.White;
 			this.lblNumber5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber5.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2740,7 +2698,6 @@ namespace Lotto
 			this.lblNumber5.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber5.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber6.BackColor = System.Drawing.Color.White;
 			this.lblNumber6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber6.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2752,7 +2709,6 @@ namespace Lotto
 			this.lblNumber6.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber6.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber7.BackColor = System.Drawing.Color.White;
 			this.lblNumber7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber7.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2764,7 +2720,6 @@ namespace Lotto
 			this.lblNumber7.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber7.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber8.BackColor = System.Drawing.Color.White;
 			this.lblNumber8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber8.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2776,7 +2731,6 @@ namespace Lotto
 			this.lblNumber8.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber8.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber9.BackColor = System.Drawing.Color.White;
 			this.lblNumber9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber9.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2788,7 +2742,6 @@ namespace Lotto
 			this.lblNumber9.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber9.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber9.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber10.BackColor = System.Drawing.Color.White;
 			this.lblNumber10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber10.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2800,7 +2753,6 @@ namespace Lotto
 			this.lblNumber10.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber10.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber10.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber11.BackColor = System.Drawing.Color.White;
 			this.lblNumber11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber11.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2812,7 +2764,6 @@ namespace Lotto
 			this.lblNumber11.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber11.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber11.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber12.BackColor = System.Drawing.Color.White;
 			this.lblNumber12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber12.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2824,7 +2775,6 @@ namespace Lotto
 			this.lblNumber12.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber12.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber12.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber13.BackColor = System.Drawing.Color.White;
 			this.lblNumber13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber13.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2836,7 +2786,6 @@ namespace Lotto
 			this.lblNumber13.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber13.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber13.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber14.BackColor = System.Drawing.Color.White;
 			this.lblNumber14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber14.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2848,7 +2797,6 @@ namespace Lotto
 			this.lblNumber14.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber14.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber14.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber15.BackColor = System.Drawing.Color.White;
 			this.lblNumber15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber15.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2860,7 +2808,6 @@ namespace Lotto
 			this.lblNumber15.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber15.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber15.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber16.BackColor = System.Drawing.Color.White;
 			this.lblNumber16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber16.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2872,7 +2819,6 @@ namespace Lotto
 			this.lblNumber16.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber16.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber16.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber17.BackColor = System.Drawing.Color.White;
 			this.lblNumber17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber17.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2884,7 +2830,6 @@ namespace Lotto
 			this.lblNumber17.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber17.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber17.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber18.BackColor = System.Drawing.Color.White;
 			this.lblNumber18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber18.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2896,7 +2841,6 @@ namespace Lotto
 			this.lblNumber18.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber18.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber18.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber19.BackColor = System.Drawing.Color.White;
 			this.lblNumber19.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber19.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2908,7 +2852,6 @@ namespace Lotto
 			this.lblNumber19.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber19.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber19.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber20.BackColor = System.Drawing.Color.White;
 			this.lblNumber20.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber20.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2920,7 +2863,6 @@ namespace Lotto
 			this.lblNumber20.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber20.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber20.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber21.BackColor = System.Drawing.Color.White;
 			this.lblNumber21.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber21.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2932,7 +2874,6 @@ namespace Lotto
 			this.lblNumber21.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber21.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber21.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber22.BackColor = System.Drawing.Color.White;
 			this.lblNumber22.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber22.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2944,7 +2885,6 @@ namespace Lotto
 			this.lblNumber22.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber22.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber22.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber23.BackColor = System.Drawing.Color.White;
 			this.lblNumber23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber23.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2956,7 +2896,6 @@ namespace Lotto
 			this.lblNumber23.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber23.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber23.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber24.BackColor = System.Drawing.Color.White;
 			this.lblNumber24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber24.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2968,7 +2907,6 @@ namespace Lotto
 			this.lblNumber24.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber24.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber24.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber25.BackColor = System.Drawing.Color.White;
 			this.lblNumber25.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber25.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2980,7 +2918,6 @@ namespace Lotto
 			this.lblNumber25.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber25.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber25.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber26.BackColor = System.Drawing.Color.White;
 			this.lblNumber26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber26.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -2992,7 +2929,6 @@ namespace Lotto
 			this.lblNumber26.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber26.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber26.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber27.BackColor = System.Drawing.Color.White;
 			this.lblNumber27.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber27.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -3004,7 +2940,6 @@ namespace Lotto
 			this.lblNumber27.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber27.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber27.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber28.BackColor = System.Drawing.Color.White;
 			this.lblNumber28.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber28.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -3016,7 +2951,6 @@ namespace Lotto
 			this.lblNumber28.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber28.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber28.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber29.BackColor = System.Drawing.Color.White;
 			this.lblNumber29.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber29.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -3028,7 +2962,6 @@ namespace Lotto
 			this.lblNumber29.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber29.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber29.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber30.BackColor = System.Drawing.Color.White;
 			this.lblNumber30.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber30.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber30.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -3040,7 +2973,6 @@ namespace Lotto
 			this.lblNumber30.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber30.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber30.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber31.BackColor = System.Drawing.Color.White;
 			this.lblNumber31.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber31.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber31.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -3052,7 +2984,6 @@ namespace Lotto
 			this.lblNumber31.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber31.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber31.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber32.BackColor = System.Drawing.Color.White;
 			this.lblNumber32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber32.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber32.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -3064,7 +2995,6 @@ namespace Lotto
 			this.lblNumber32.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber32.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber32.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber33.BackColor = System.Drawing.Color.White;
 			this.lblNumber33.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber33.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -3076,7 +3006,6 @@ namespace Lotto
 			this.lblNumber33.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber33.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber33.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber34.BackColor = System.Drawing.Color.White;
 			this.lblNumber34.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber34.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -3088,7 +3017,6 @@ namespace Lotto
 			this.lblNumber34.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber34.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber34.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber35.BackColor = System.Drawing.Color.White;
 			this.lblNumber35.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber35.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber35.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -3100,7 +3028,6 @@ namespace Lotto
 			this.lblNumber35.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber35.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber35.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber36.BackColor = System.Drawing.Color.White;
 			this.lblNumber36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber36.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -3112,7 +3039,6 @@ namespace Lotto
 			this.lblNumber36.MouseEnter += new System.EventHandler(this.lblNumber_MouseEnter);
 			this.lblNumber36.MouseLeave += new System.EventHandler(this.lblNumber_MouseLeave);
 			this.lblNumber36.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblNumber_MouseDown);
-			this.lblNumber37.BackColor = System.Drawing.Color.White;
 			this.lblNumber37.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.lblNumber37.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.lblNumber37.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -3208,7 +3134,6 @@ namespace Lotto
 			this.btnShow.TabIndex = 13;
 			this.btnShow.Text = "Прикажи ги комбинациите";
 			this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
-			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.ClientSize = new System.Drawing.Size(992, 662);
 			this.Controls.Add(this.tcMain);
 			this.Controls.Add(this.statusBar1);

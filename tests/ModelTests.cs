@@ -84,7 +84,7 @@ namespace Lotto.Tests
 			Assert.Equal(3, f.getAllowedValuesByType(Filter.FILTER_TYPE_ODD).Count);
 
 			f.removeElementByTypeAndValue(Filter.FILTER_TYPE_ODD, "3");
-			Assert.Equal(new object[] { "2", "4" }, f.getAllowedValuesByType(Filter.FILTER_TYPE_ODD).ToArray());
+			Assert.Equal(new object[] { 2, 4 }, f.getAllowedValuesByType(Filter.FILTER_TYPE_ODD).ToArray());
 			f.removeElementByTypeAndValue(Filter.FILTER_TYPE_SUM, " ");
 			Assert.Null(f.getElementByType(Filter.FILTER_TYPE_SUM));
 			f.removeElementByTypeAndValue(Filter.FILTER_TYPE_ODD, "2");

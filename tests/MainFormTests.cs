@@ -1,0 +1,309 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Lotto.Tests
+{
+	/// <summary>
+	/// The main window as the program starts it: new frmMain() shown (which runs its Load
+	/// handler), then the handlers its controls are wired to, called by reflection.
+	/// </summary>
+	public class MainFormTests : TestFiles
+	{
+		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+		// Newest first: three weeks, draws 2 and 1 of each.
+		static readonly DrawDate[] History = {
+			D(14, 2, 2, 7, 12, 18, 24, 29, 35), D(14, 1, 5, 8, 14, 19, 25, 33, 37),
+			D(7, 2, 1, 2, 3, 10, 11, 20, 30), D(7, 1, 3, 11, 17, 22, 28, 31, 36),
+			D(0, 2, 1, 4, 9, 16, 25, 26, 34), D(0, 1, 6, 13, 15, 21, 27, 32, 37) };
+
+		/// <summary>
+		/// Writes the prices and the draws first, so that the Load handler shows no message.
+		/// </summary>
+		static frmMain Open(params DrawDate[] newestFirst)
+		{
+			new Settings().writeToFile();
+			WriteDraws(newestFirst);
+			frmMain f = new frmMain();
+			f.Show();
+			return f;
+		}
+
+		static void Call(frmMain f, string handler, object sender = null, EventArgs e = null)
+		{
+			typeof(frmMain).GetMethod(handler, Any).Invoke(f, new object[] { sender ?? f, e ?? EventArgs.Empty });
+		}
+
+		static T Get<T>(frmMain f, string field)
+		{
+			return (T)typeof(frmMain).GetField(field, Any).GetValue(f);
+		}
+
+		static void Click(frmMain f, int number, MouseButtons button)
+		{
+			Call(f, "lblNumber_MouseDown", Get<Label>(f, "lblNumber" + number), new MouseEventArgs(button, 1, 0, 0, 0));
+		}
+
+		[Fact]
+		public void AddedDrawIsListedHighlightedAndSaved()
+		{
+			using (frmMain f = Open(History[4], History[5]))
+			{
+				ListView draws = Get<ListView>(f, "lvDraws");
+				Assert.Equal(2, draws.Items.Count);
+				Assert.NotEmpty(Get<MenuItem>(f, "miWheelsTop").MenuItems);
+				// The next draw after draw 2 is draw 1 a week later.
+				Assert.Equal("1", Get<ComboBox>(f, "cbAddDrawNumber").Text);
+				Assert.Equal(new DateTime(2020, 1, 8), Get<DateTimePicker>(f, "dtpAddDraw").Value.Date);
+
+				string[] typed = { "37", "5", "21", "14", "3", "30", "9" };
+				for (int i = 0; i < 7; i++)
+				{
+					Get<TextBox>(f, "tbAddDrawNumber" + (i + 1)).Text = typed[i];
+				}
+				Call(f, "btnAddDraw_Click");
+
+				Assert.Equal(3, draws.Items.Count);
+				Assert.Equal("03-05-09-14-21-30-37", draws.Items[0].SubItems[2].Text);
+				Assert.True(draws.Items[0].Selected);
+				Assert.True(Get<GroupBox>(f, "gbSaveChanges").Visible);
+				Assert.Equal("", Get<TextBox>(f, "tbAddDrawNumber1").Text);
+				// The grid marks exactly the selected draw's numbers.
+				Panel grid = Get<Panel>(f, "pnlDraws");
+				foreach (Label l in grid.Controls)
+				{
+					Assert.Equal(Array.IndexOf(typed, l.Text) >= 0, l.Image != null);
+				}
+
+				Assert.Equal(2, DrawsFile.readAll(0, -1, -1).Length);
+				Call(f, "btnSaveChanges_Click");
+				DrawDate[] saved = DrawsFile.readAll(0, -1, -1);
+				Assert.Equal(3, saved.Length);
+				Assert.Equal(new DateTime(2020, 1, 8), saved[0].getDatum());
+				Assert.Equal(1, saved[0].getDrawNumber());
+				Assert.Equal(37, saved[0].getNumber(6));
+				Assert.False(Get<GroupBox>(f, "gbSaveChanges").Visible);
+			}
+		}
+
+		[Fact]
+		public void EditDeleteAndCancelChangeOnlyTheList()
+		{
+			using (frmMain f = Open(History[4], History[5]))
+			{
+				ListView draws = Get<ListView>(f, "lvDraws");
+				draws.Items[1].Selected = true;
+				Assert.Equal("06", Get<TextBox>(f, "tbEditDrawNumber1").Text);
+				Assert.Equal("1", Get<ComboBox>(f, "cbEditDrawNumber").Text);
+				Get<TextBox>(f, "tbEditDrawNumber1").Text = "1";
+				Call(f, "btnEditDraw_Click");
+				Assert.Equal("01-13-15-21-27-32-37", draws.Items[1].SubItems[2].Text);
+
+				draws.Items[0].Selected = true;
+				Call(f, "btnDeleteDraw_Click");
+				Assert.Single(draws.Items);
+				Assert.Equal("01-13-15-21-27-32-37", draws.Items[0].SubItems[2].Text);
+				Assert.Equal(2, DrawsFile.readAll(0, -1, -1).Length);
+
+				Call(f, "btnCancelChanges_Click");
+				Assert.Equal(2, draws.Items.Count);
+				Assert.Equal("06-13-15-21-27-32-37", draws.Items[1].SubItems[2].Text);
+				Assert.False(Get<GroupBox>(f, "gbSaveChanges").Visible);
+			}
+		}
+
+		[Fact]
+		public void StatisticsFillEveryListOverAllTheLastDrawsOrFromADate()
+		{
+			using (frmMain f = Open(History))
+			{
+				Call(f, "btnCalcStats_Click");
+				ListView total = Get<ListView>(f, "lvTotal");
+				Assert.Equal(6, total.Items.Count);
+				Assert.StartsWith("6 ", Get<Label>(f, "lblNumbCombStats").Text);
+				string[] lists = { "lvEvenOdd", "lvLowHigh", "lvSums", "lvNumbers", "listView3", "lvConsecutive", "lvLastDraw", "lvLHEO" };
+				int[] rows = { 8, 8, 211, 37, 37, 15, 8, 64 };
+				for (int i = 0; i < lists.Length; i++)
+				{
+					Assert.Equal(rows[i], Get<ListView>(f, lists[i]).Items.Count);
+				}
+				Assert.Equal(38, Get<ListView>(f, "listView3").Columns.Count);
+				Assert.NotEmpty(Get<ListView>(f, "lvDecads").Items);
+				Assert.NotEmpty(Get<ListView>(f, "lvPairs").Items);
+				Assert.True(Get<Button>(f, "btnShowPairs").Enabled);
+				Assert.NotEqual("", Get<Label>(f, "lblParniCnt").Text);
+
+				Get<RadioButton>(f, "rbStatsLast").Checked = true;
+				Assert.True(Get<NumericUpDown>(f, "nudStats").Enabled);
+				Assert.False(Get<DateTimePicker>(f, "dtpStatsFrom").Enabled);
+				Get<NumericUpDown>(f, "nudStats").Value = 4;
+				Call(f, "btnCalcStats_Click");
+				Assert.Equal(4, total.Items.Count);
+
+				Get<RadioButton>(f, "rbStatsDateFrom").Checked = true;
+				Assert.True(Get<DateTimePicker>(f, "dtpStatsFrom").Enabled);
+				Get<DateTimePicker>(f, "dtpStatsFrom").Value = new DateTime(2020, 1, 15);
+				Call(f, "btnCalcStats_Click");
+				Assert.Equal(2, total.Items.Count);
+
+				// Only the draws with 4 low (1..18) and 4 even numbers: 2-7-12-18-.. and 1-4-9-16-..
+				Get<RadioButton>(f, "rbStatsAll").Checked = true;
+				Get<CheckBox>(f, "cbCalcSel").Checked = true;
+				Get<ComboBox>(f, "cbSelStatsLH").SelectedIndex = 4;
+				Get<ComboBox>(f, "cbSelCalcEO").SelectedIndex = 4;
+				Call(f, "btnCalcStats_Click");
+				Assert.Equal(2, total.Items.Count);
+				Assert.Equal("4-3", total.Items[0].SubItems[4].Text);
+				Assert.Equal("4-3", total.Items[1].SubItems[5].Text);
+			}
+		}
+
+		[Fact]
+		public void PairsCanBeShownForOneNumber()
+		{
+			using (frmMain f = Open(History))
+			{
+				Call(f, "btnCalcStats_Click");
+				ListView pairs = Get<ListView>(f, "lvPairs");
+				int all = pairs.Items.Count;
+				Get<ComboBox>(f, "cmbPairNumber").SelectedIndex = 37;
+				Call(f, "btnShowPairs_Click");
+				Assert.InRange(pairs.Items.Count, 1, all - 1);
+				foreach (ListViewItem item in pairs.Items)
+				{
+					Assert.Contains("37", item.Text.Split('-'));
+				}
+			}
+		}
+
+		[Fact]
+		public void FiltersFromEveryListJoinTheActiveFiltersAndCanBeRemoved()
+		{
+			using (frmMain f = Open(History))
+			{
+				Call(f, "btnCalcStats_Click");
+				string[] lists = { "lvEvenOdd", "lvLowHigh", "lvConsecutive", "lvLastDraw", "lvDecads" };
+				string[] buttons = { "btnFilterEO_Click", "btnFilterLH_Click", "btnFilterCons_Click", "btnFilterLast_Click", "btnFilterDecads_Click" };
+				for (int i = 0; i < lists.Length; i++)
+				{
+					Get<ListView>(f, lists[i]).Items[0].Checked = true;
+					Call(f, buttons[i]);
+				}
+				Get<NumericUpDown>(f, "nudSumsFrom").Value = 100;
+				Call(f, "btnFilterSums_Click");
+				Get<NumericUpDown>(f, "nudMatrix").Value = 1;
+				Call(f, "btnFilterMatrix_Click");
+				Get<CheckBox>(f, "cbFirst2").Checked = true;
+				Call(f, "btnPartFilterAdd_Click");
+
+				Get<TabControl>(f, "tcMain").SelectedIndex = 2;
+				ListView active = Get<ListView>(f, "lvActiveFilters");
+				string names = "";
+				foreach (ListViewItem item in active.Items)
+				{
+					names += item.Text + ";";
+				}
+				Assert.Equal("Пар/Непар;Мал/Голем;Последователни;Последно влечење;Декади;Сума;Матрица-поголемо од;Декади [1-10];", names);
+				Assert.Equal("0-7", active.Items[0].SubItems[1].Text);
+				Assert.Equal("100-238", active.Items[5].SubItems[1].Text);
+
+				Assert.False(Get<Button>(f, "btnRemoveFilter").Enabled);
+				active.Items[0].Selected = true;
+				Assert.True(Get<Button>(f, "btnRemoveFilter").Enabled);
+				Call(f, "btnRemoveFilter_Click");
+				Assert.Equal(7, active.Items.Count);
+				Assert.False(Get<ListView>(f, "lvEvenOdd").Items[0].Checked);
+				Assert.True(Get<ListView>(f, "lvLowHigh").Items[0].Checked);
+
+				Call(f, "btnRemoveAllFilters_Click");
+				Assert.Empty(active.Items);
+				Assert.Empty(Get<Filter>(f, "mainFilter").getElements());
+				Assert.False(Get<ListView>(f, "lvLowHigh").Items[0].Checked);
+				Assert.Equal(28, Get<NumericUpDown>(f, "nudSumsFrom").Value);
+				Assert.False(Get<CheckBox>(f, "cbFirst2").Checked);
+			}
+		}
+
+		[Fact]
+		public void LeftClickPicksAndRightClickFixesANumber()
+		{
+			using (frmMain f = Open(History))
+			{
+				for (int n = 1; n <= 8; n++)
+				{
+					Click(f, n, MouseButtons.Left);
+				}
+				Click(f, 9, MouseButtons.Right);
+				Assert.Equal("9 избрани броеви", Get<Label>(f, "lblSelectedNumbers").Text);
+				// One fixed number leaves six places for the eight picked: C(8,6).
+				Assert.Equal("28", Get<Label>(f, "lblNumComb").Text);
+
+				// A right click on a picked number fixes it instead.
+				Click(f, 1, MouseButtons.Right);
+				Assert.Equal(new ArrayList { 9, 1 }, Get<ArrayList>(f, "fixedNumbers"));
+				Assert.Equal("21", Get<Label>(f, "lblNumComb").Text);
+				Click(f, 2, MouseButtons.Left);
+				Assert.Null(Get<Label>(f, "lblNumber2").Image);
+				Assert.Equal(6, Get<ArrayList>(f, "usedNumbers").Count);
+
+				Call(f, "btnSelectAll_Click");
+				Assert.Equal(35, Get<ArrayList>(f, "usedNumbers").Count);
+				Call(f, "btnCancelAll_Click");
+				Assert.Empty(Get<ArrayList>(f, "usedNumbers"));
+				Assert.Empty(Get<ArrayList>(f, "fixedNumbers"));
+				Assert.Null(Get<Label>(f, "lblNumber9").Image);
+				Assert.Equal("Нема избрани броеви", Get<Label>(f, "lblSelectedNumbers").Text);
+			}
+		}
+
+		[Fact]
+		public void TicketsPassOnlyTheActiveFilters()
+		{
+			using (frmMain f = Open(History))
+			{
+				Call(f, "btnCalcStats_Click");
+				// Rows "3-4" and "4-3" of even-odd: 4 or 3 odd numbers.
+				ListView evenOdd = Get<ListView>(f, "lvEvenOdd");
+				evenOdd.Items[3].Checked = true;
+				evenOdd.Items[4].Checked = true;
+				Call(f, "btnFilterEO_Click");
+				for (int n = 1; n <= 9; n++)
+				{
+					Click(f, n, MouseButtons.Left);
+				}
+
+				// Of the C(9,7) = 36 tickets of 1..9 (five odd), 20 have 4 odd and 10 have 3 odd.
+				Call(f, "btnCalculate_Click");
+				Assert.Equal("30", Get<Label>(f, "lblCombinations").Text);
+				Assert.True(Get<Button>(f, "btnShow").Enabled);
+				foreach (Draw d in Get<ArrayList>(f, "combinations"))
+				{
+					Assert.InRange(d.CountOdd(), 3, 4);
+				}
+
+				// Removing "3-4" keeps the 3-odd value as a filter.
+				Get<TabControl>(f, "tcMain").SelectedIndex = 2;
+				ListView active = Get<ListView>(f, "lvActiveFilters");
+				active.Items[0].Selected = true;
+				Call(f, "btnRemoveFilter_Click");
+				Call(f, "btnCalculate_Click");
+				Assert.Equal("10", Get<Label>(f, "lblCombinations").Text);
+
+				// With 37 fixed, six of 1..9 fill the other places: 10 tickets with 2 of their
+				// odd numbers and 40 with 3.
+				Get<ListView>(f, "lvEvenOdd").Items[3].Checked = true;
+				Call(f, "btnFilterEO_Click");
+				Click(f, 37, MouseButtons.Right);
+				Call(f, "btnCalculate_Click");
+				foreach (Draw d in Get<ArrayList>(f, "combinations"))
+				{
+					Assert.Equal(37, d.getNumber(6));
+				}
+				Assert.Equal("50", Get<Label>(f, "lblCombinations").Text);
+			}
+		}
+	}
+}
