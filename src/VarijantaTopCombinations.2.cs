@@ -10,17 +10,7 @@ namespace Lotto
 		{
 			for(int i=0; i<=alDraws.GetUpperBound(0); i++)
 			{
-				int iHits = 0;
-				for(int j=0; j<7; j++)
-				{
-					for(int k=0; k<7; k++)
-					{
-						if(drawHit.getNumber(j) == alDraws[i].getNumber(k))
-						{
-							iHits++;
-						}
-					}
-				}
+				int iHits = drawHit.CalculatePrevious(alDraws[i]);
 				int iDrawNumber = alDraws[i].getDrawNumber();
 				drawHit.setHit(iHits, iDrawNumber, (ushort)(drawHit.getHit(iHits, iDrawNumber) + 1));
 			}
