@@ -7,16 +7,6 @@ namespace Lotto.Tests
 {
 	public class CheckTests : TestFiles
 	{
-		static object Field(object form, string name)
-		{
-			return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-		}
-
-		static void Call(object form, string name)
-		{
-			form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
-		}
-
 		static string Label(object form, string name)
 		{
 			return ((Label)Field(form, name)).Text;
@@ -76,8 +66,8 @@ namespace Lotto.Tests
 			f.fillCombinations();
 			// Before a check the hit columns are empty and still sort (a shown list sorts at once).
 			f.Show();
-			f.GetType().GetMethod("lvCombinations_ColumnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, new ColumnClickEventArgs(2) });
-			Call(f, "btnCheck_Click");
+			Call(f, "lvCombinations_ColumnClick", null, new ColumnClickEventArgs(2));
+			Call(f, "btnCheck_Click", null, null);
 
 			ListView lv = (ListView)Field(f, "lvCombinations");
 			// Columns: hits 7..1, paid, won, won less paid.
@@ -90,7 +80,7 @@ namespace Lotto.Tests
 			// Only the last two draws.
 			((RadioButton)Field(f, "rbStatsLast")).Checked = true;
 			((NumericUpDown)Field(f, "nudStats")).Value = 2;
-			Call(f, "btnCheck_Click");
+			Call(f, "btnCheck_Click", null, null);
 			Assert.Equal("1 0 0 0 1 0 0 30 1030 1000", Row(lv, 0));
 			Assert.Equal("0 0 0 1 0 0 0 30 100 70", Row(lv, 1));
 			f.Dispose();
@@ -105,7 +95,7 @@ namespace Lotto.Tests
 			f.fillDraws();
 			// The second draw is a draw 1: its prizes apply.
 			((ComboBox)Field(f, "cbPastDraws")).SelectedIndex = 1;
-			Call(f, "btnCheck_Click");
+			Call(f, "btnCheck_Click", null, null);
 
 			ListView lv = (ListView)Field(f, "lvCombinations");
 			Assert.Equal("3 30", Row(lv, 0));
@@ -122,30 +112,7 @@ namespace Lotto.Tests
 			f.fillCombinations();
 			f.fillDraws();
 			((TextBox)Field(f, "tbNum3")).Text = "";
-			// The message box is modal: a timer closes it from inside its loop. Under Mono it is a
-			// Form that keeps its text in a field.
-			string shown = null;
-			Timer t = new Timer();
-			t.Interval = 200;
-			t.Tick += delegate
-			{
-				foreach (Form open in Application.OpenForms)
-				{
-					if (open != f)
-					{
-						foreach (FieldInfo fi in open.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
-						{
-							shown += fi.GetValue(open) + "\n";
-						}
-						t.Stop();
-						open.Close();
-						return;
-					}
-				}
-			};
-			t.Start();
-			Call(f, "btnCheck_Click");
-			t.Dispose();
+			string shown = Answer(delegate { Call(f, "btnCheck_Click", null, null); });
 
 			Assert.Contains("Внесете вредност за броевите:  3", shown);
 			Assert.Equal("", ((ListView)Field(f, "lvCombinations")).Items[0].SubItems[2].Text);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
-using System.Reflection;
+using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,8 +13,6 @@ namespace Lotto.Tests
 	/// </summary>
 	public class MainFormTests : TestFiles
 	{
-		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
 		// Newest first: three weeks, draws 2 and 1 of each.
 		static readonly DrawDate[] History = {
 			D(14, 2, 2, 7, 12, 18, 24, 29, 35), D(14, 1, 5, 8, 14, 19, 25, 33, 37),
@@ -32,19 +31,17 @@ namespace Lotto.Tests
 			return f;
 		}
 
+		/// <summary>
+		/// A handler called as its control calls it: the form as sender, no event data.
+		/// </summary>
 		static void Call(frmMain f, string handler, object sender = null, EventArgs e = null)
 		{
-			typeof(frmMain).GetMethod(handler, Any).Invoke(f, new object[] { sender ?? f, e ?? EventArgs.Empty });
-		}
-
-		static T Get<T>(frmMain f, string field)
-		{
-			return (T)typeof(frmMain).GetField(field, Any).GetValue(f);
+			TestFiles.Call(f, handler, sender ?? f, e ?? EventArgs.Empty);
 		}
 
 		static void Click(frmMain f, int number, MouseButtons button)
 		{
-			Call(f, "lblNumber_MouseDown", Get<Label>(f, "lblNumber" + number), new MouseEventArgs(button, 1, 0, 0, 0));
+			Call(f, "lblNumber_MouseDown", (Label)Field(f, "lblNumber" + number), new MouseEventArgs(button, 1, 0, 0, 0));
 		}
 
 		[Fact]
@@ -52,27 +49,27 @@ namespace Lotto.Tests
 		{
 			using (frmMain f = Open(History[4], History[5]))
 			{
-				ListView draws = Get<ListView>(f, "lvDraws");
+				ListView draws = (ListView)Field(f, "lvDraws");
 				Assert.Equal(2, draws.Items.Count);
-				Assert.NotEmpty(Get<MenuItem>(f, "miWheelsTop").MenuItems);
+				Assert.NotEmpty(((MenuItem)Field(f, "miWheelsTop")).MenuItems);
 				// The next draw after draw 2 is draw 1 a week later.
-				Assert.Equal("1", Get<ComboBox>(f, "cbAddDrawNumber").Text);
-				Assert.Equal(new DateTime(2020, 1, 8), Get<DateTimePicker>(f, "dtpAddDraw").Value.Date);
+				Assert.Equal("1", ((ComboBox)Field(f, "cbAddDrawNumber")).Text);
+				Assert.Equal(new DateTime(2020, 1, 8), ((DateTimePicker)Field(f, "dtpAddDraw")).Value.Date);
 
 				string[] typed = { "37", "5", "21", "14", "3", "30", "9" };
 				for (int i = 0; i < 7; i++)
 				{
-					Get<TextBox>(f, "tbAddDrawNumber" + (i + 1)).Text = typed[i];
+					((TextBox)Field(f, "tbAddDrawNumber" + (i + 1))).Text = typed[i];
 				}
 				Call(f, "btnAddDraw_Click");
 
 				Assert.Equal(3, draws.Items.Count);
 				Assert.Equal("03-05-09-14-21-30-37", draws.Items[0].SubItems[2].Text);
 				Assert.True(draws.Items[0].Selected);
-				Assert.True(Get<GroupBox>(f, "gbSaveChanges").Visible);
-				Assert.Equal("", Get<TextBox>(f, "tbAddDrawNumber1").Text);
+				Assert.True(((GroupBox)Field(f, "gbSaveChanges")).Visible);
+				Assert.Equal("", ((TextBox)Field(f, "tbAddDrawNumber1")).Text);
 				// The grid marks exactly the selected draw's numbers.
-				Panel grid = Get<Panel>(f, "pnlDraws");
+				Panel grid = (Panel)Field(f, "pnlDraws");
 				foreach (Label l in grid.Controls)
 				{
 					Assert.Equal(Array.IndexOf(typed, l.Text) >= 0, l.Image != null);
@@ -85,7 +82,7 @@ namespace Lotto.Tests
 				Assert.Equal(new DateTime(2020, 1, 8), saved[0].getDatum());
 				Assert.Equal(1, saved[0].getDrawNumber());
 				Assert.Equal(37, saved[0].getNumber(6));
-				Assert.False(Get<GroupBox>(f, "gbSaveChanges").Visible);
+				Assert.False(((GroupBox)Field(f, "gbSaveChanges")).Visible);
 			}
 		}
 
@@ -94,11 +91,11 @@ namespace Lotto.Tests
 		{
 			using (frmMain f = Open(History[4], History[5]))
 			{
-				ListView draws = Get<ListView>(f, "lvDraws");
+				ListView draws = (ListView)Field(f, "lvDraws");
 				draws.Items[1].Selected = true;
-				Assert.Equal("06", Get<TextBox>(f, "tbEditDrawNumber1").Text);
-				Assert.Equal("1", Get<ComboBox>(f, "cbEditDrawNumber").Text);
-				Get<TextBox>(f, "tbEditDrawNumber1").Text = "1";
+				Assert.Equal("06", ((TextBox)Field(f, "tbEditDrawNumber1")).Text);
+				Assert.Equal("1", ((ComboBox)Field(f, "cbEditDrawNumber")).Text);
+				((TextBox)Field(f, "tbEditDrawNumber1")).Text = "1";
 				Call(f, "btnEditDraw_Click");
 				Assert.Equal("01-13-15-21-27-32-37", draws.Items[1].SubItems[2].Text);
 
@@ -111,7 +108,7 @@ namespace Lotto.Tests
 				Call(f, "btnCancelChanges_Click");
 				Assert.Equal(2, draws.Items.Count);
 				Assert.Equal("06-13-15-21-27-32-37", draws.Items[1].SubItems[2].Text);
-				Assert.False(Get<GroupBox>(f, "gbSaveChanges").Visible);
+				Assert.False(((GroupBox)Field(f, "gbSaveChanges")).Visible);
 			}
 		}
 
@@ -121,39 +118,39 @@ namespace Lotto.Tests
 			using (frmMain f = Open(History))
 			{
 				Call(f, "btnCalcStats_Click");
-				ListView total = Get<ListView>(f, "lvTotal");
+				ListView total = (ListView)Field(f, "lvTotal");
 				Assert.Equal(6, total.Items.Count);
-				Assert.StartsWith("6 ", Get<Label>(f, "lblNumbCombStats").Text);
+				Assert.StartsWith("6 ", ((Label)Field(f, "lblNumbCombStats")).Text);
 				string[] lists = { "lvEvenOdd", "lvLowHigh", "lvSums", "lvNumbers", "listView3", "lvConsecutive", "lvLastDraw", "lvLHEO" };
 				int[] rows = { 8, 8, 211, 37, 37, 15, 8, 64 };
 				for (int i = 0; i < lists.Length; i++)
 				{
-					Assert.Equal(rows[i], Get<ListView>(f, lists[i]).Items.Count);
+					Assert.Equal(rows[i], ((ListView)Field(f, lists[i])).Items.Count);
 				}
-				Assert.Equal(38, Get<ListView>(f, "listView3").Columns.Count);
-				Assert.NotEmpty(Get<ListView>(f, "lvDecads").Items);
-				Assert.NotEmpty(Get<ListView>(f, "lvPairs").Items);
-				Assert.True(Get<Button>(f, "btnShowPairs").Enabled);
-				Assert.NotEqual("", Get<Label>(f, "lblParniCnt").Text);
+				Assert.Equal(38, ((ListView)Field(f, "listView3")).Columns.Count);
+				Assert.NotEmpty(((ListView)Field(f, "lvDecads")).Items);
+				Assert.NotEmpty(((ListView)Field(f, "lvPairs")).Items);
+				Assert.True(((Button)Field(f, "btnShowPairs")).Enabled);
+				Assert.NotEqual("", ((Label)Field(f, "lblParniCnt")).Text);
 
-				Get<RadioButton>(f, "rbStatsLast").Checked = true;
-				Assert.True(Get<NumericUpDown>(f, "nudStats").Enabled);
-				Assert.False(Get<DateTimePicker>(f, "dtpStatsFrom").Enabled);
-				Get<NumericUpDown>(f, "nudStats").Value = 4;
+				((RadioButton)Field(f, "rbStatsLast")).Checked = true;
+				Assert.True(((NumericUpDown)Field(f, "nudStats")).Enabled);
+				Assert.False(((DateTimePicker)Field(f, "dtpStatsFrom")).Enabled);
+				((NumericUpDown)Field(f, "nudStats")).Value = 4;
 				Call(f, "btnCalcStats_Click");
 				Assert.Equal(4, total.Items.Count);
 
-				Get<RadioButton>(f, "rbStatsDateFrom").Checked = true;
-				Assert.True(Get<DateTimePicker>(f, "dtpStatsFrom").Enabled);
-				Get<DateTimePicker>(f, "dtpStatsFrom").Value = new DateTime(2020, 1, 15);
+				((RadioButton)Field(f, "rbStatsDateFrom")).Checked = true;
+				Assert.True(((DateTimePicker)Field(f, "dtpStatsFrom")).Enabled);
+				((DateTimePicker)Field(f, "dtpStatsFrom")).Value = new DateTime(2020, 1, 15);
 				Call(f, "btnCalcStats_Click");
 				Assert.Equal(2, total.Items.Count);
 
 				// Only the draws with 4 low (1..18) and 4 even numbers: 2-7-12-18-.. and 1-4-9-16-..
-				Get<RadioButton>(f, "rbStatsAll").Checked = true;
-				Get<CheckBox>(f, "cbCalcSel").Checked = true;
-				Get<ComboBox>(f, "cbSelStatsLH").SelectedIndex = 4;
-				Get<ComboBox>(f, "cbSelCalcEO").SelectedIndex = 4;
+				((RadioButton)Field(f, "rbStatsAll")).Checked = true;
+				((CheckBox)Field(f, "cbCalcSel")).Checked = true;
+				((ComboBox)Field(f, "cbSelStatsLH")).SelectedIndex = 4;
+				((ComboBox)Field(f, "cbSelCalcEO")).SelectedIndex = 4;
 				Call(f, "btnCalcStats_Click");
 				Assert.Equal(2, total.Items.Count);
 				Assert.Equal("4-3", total.Items[0].SubItems[4].Text);
@@ -167,9 +164,9 @@ namespace Lotto.Tests
 			using (frmMain f = Open(History))
 			{
 				Call(f, "btnCalcStats_Click");
-				ListView pairs = Get<ListView>(f, "lvPairs");
+				ListView pairs = (ListView)Field(f, "lvPairs");
 				int all = pairs.Items.Count;
-				Get<ComboBox>(f, "cmbPairNumber").SelectedIndex = 37;
+				((ComboBox)Field(f, "cmbPairNumber")).SelectedIndex = 37;
 				Call(f, "btnShowPairs_Click");
 				Assert.InRange(pairs.Items.Count, 1, all - 1);
 				foreach (ListViewItem item in pairs.Items)
@@ -189,18 +186,18 @@ namespace Lotto.Tests
 				string[] buttons = { "btnFilterEO_Click", "btnFilterLH_Click", "btnFilterCons_Click", "btnFilterLast_Click", "btnFilterDecads_Click" };
 				for (int i = 0; i < lists.Length; i++)
 				{
-					Get<ListView>(f, lists[i]).Items[0].Checked = true;
+					((ListView)Field(f, lists[i])).Items[0].Checked = true;
 					Call(f, buttons[i]);
 				}
-				Get<NumericUpDown>(f, "nudSumsFrom").Value = 100;
+				((NumericUpDown)Field(f, "nudSumsFrom")).Value = 100;
 				Call(f, "btnFilterSums_Click");
-				Get<NumericUpDown>(f, "nudMatrix").Value = 1;
+				((NumericUpDown)Field(f, "nudMatrix")).Value = 1;
 				Call(f, "btnFilterMatrix_Click");
-				Get<CheckBox>(f, "cbFirst2").Checked = true;
+				((CheckBox)Field(f, "cbFirst2")).Checked = true;
 				Call(f, "btnPartFilterAdd_Click");
 
-				Get<TabControl>(f, "tcMain").SelectedIndex = 2;
-				ListView active = Get<ListView>(f, "lvActiveFilters");
+				((TabControl)Field(f, "tcMain")).SelectedIndex = 2;
+				ListView active = (ListView)Field(f, "lvActiveFilters");
 				string names = "";
 				foreach (ListViewItem item in active.Items)
 				{
@@ -210,20 +207,20 @@ namespace Lotto.Tests
 				Assert.Equal("0-7", active.Items[0].SubItems[1].Text);
 				Assert.Equal("100-238", active.Items[5].SubItems[1].Text);
 
-				Assert.False(Get<Button>(f, "btnRemoveFilter").Enabled);
+				Assert.False(((Button)Field(f, "btnRemoveFilter")).Enabled);
 				active.Items[0].Selected = true;
-				Assert.True(Get<Button>(f, "btnRemoveFilter").Enabled);
+				Assert.True(((Button)Field(f, "btnRemoveFilter")).Enabled);
 				Call(f, "btnRemoveFilter_Click");
 				Assert.Equal(7, active.Items.Count);
-				Assert.False(Get<ListView>(f, "lvEvenOdd").Items[0].Checked);
-				Assert.True(Get<ListView>(f, "lvLowHigh").Items[0].Checked);
+				Assert.False(((ListView)Field(f, "lvEvenOdd")).Items[0].Checked);
+				Assert.True(((ListView)Field(f, "lvLowHigh")).Items[0].Checked);
 
 				Call(f, "btnRemoveAllFilters_Click");
 				Assert.Empty(active.Items);
-				Assert.Empty(Get<Filter>(f, "mainFilter").getElements());
-				Assert.False(Get<ListView>(f, "lvLowHigh").Items[0].Checked);
-				Assert.Equal(28, Get<NumericUpDown>(f, "nudSumsFrom").Value);
-				Assert.False(Get<CheckBox>(f, "cbFirst2").Checked);
+				Assert.Empty(((Filter)Field(f, "mainFilter")).getElements());
+				Assert.False(((ListView)Field(f, "lvLowHigh")).Items[0].Checked);
+				Assert.Equal(28, ((NumericUpDown)Field(f, "nudSumsFrom")).Value);
+				Assert.False(((CheckBox)Field(f, "cbFirst2")).Checked);
 			}
 		}
 
@@ -237,25 +234,68 @@ namespace Lotto.Tests
 					Click(f, n, MouseButtons.Left);
 				}
 				Click(f, 9, MouseButtons.Right);
-				Assert.Equal("9 избрани броеви", Get<Label>(f, "lblSelectedNumbers").Text);
+				Assert.Equal("9 избрани броеви", ((Label)Field(f, "lblSelectedNumbers")).Text);
 				// One fixed number leaves six places for the eight picked: C(8,6).
-				Assert.Equal("28", Get<Label>(f, "lblNumComb").Text);
+				Assert.Equal("28", ((Label)Field(f, "lblNumComb")).Text);
 
 				// A right click on a picked number fixes it instead.
 				Click(f, 1, MouseButtons.Right);
-				Assert.Equal(new ArrayList { 9, 1 }, Get<ArrayList>(f, "fixedNumbers"));
-				Assert.Equal("21", Get<Label>(f, "lblNumComb").Text);
+				Assert.Equal(new ArrayList { 9, 1 }, (ArrayList)Field(f, "fixedNumbers"));
+				Assert.Equal("21", ((Label)Field(f, "lblNumComb")).Text);
 				Click(f, 2, MouseButtons.Left);
-				Assert.Null(Get<Label>(f, "lblNumber2").Image);
-				Assert.Equal(6, Get<ArrayList>(f, "usedNumbers").Count);
+				Assert.Null(((Label)Field(f, "lblNumber2")).Image);
+				Assert.Equal(6, ((ArrayList)Field(f, "usedNumbers")).Count);
 
 				Call(f, "btnSelectAll_Click");
-				Assert.Equal(35, Get<ArrayList>(f, "usedNumbers").Count);
+				Assert.Equal(35, ((ArrayList)Field(f, "usedNumbers")).Count);
 				Call(f, "btnCancelAll_Click");
-				Assert.Empty(Get<ArrayList>(f, "usedNumbers"));
-				Assert.Empty(Get<ArrayList>(f, "fixedNumbers"));
-				Assert.Null(Get<Label>(f, "lblNumber9").Image);
-				Assert.Equal("Нема избрани броеви", Get<Label>(f, "lblSelectedNumbers").Text);
+				Assert.Empty((ArrayList)Field(f, "usedNumbers"));
+				Assert.Empty((ArrayList)Field(f, "fixedNumbers"));
+				Assert.Null(((Label)Field(f, "lblNumber9")).Image);
+				Assert.Equal("Нема избрани броеви", ((Label)Field(f, "lblSelectedNumbers")).Text);
+			}
+		}
+
+		/// <summary>
+		/// A scenario saved through the save dialog and opened on a new window through the open
+		/// dialog, each answered with the file name set on it.
+		/// </summary>
+		[Fact]
+		public void ScenarioKeepsThePickedAndTheFixedNumbers()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			Directory.CreateDirectory(dir);
+			string file = Path.Combine(dir, "test.scn");
+			try
+			{
+				using (frmMain f = Open(History))
+				{
+					Click(f, 5, MouseButtons.Left);
+					Click(f, 12, MouseButtons.Left);
+					Click(f, 30, MouseButtons.Left);
+					Click(f, 7, MouseButtons.Right);
+					((SaveFileDialog)Field(f, "sfdScenario")).FileName = file;
+					Assert.Equal("", Answer(delegate { Call(f, "miSaveScenario_Click"); }));
+				}
+				using (frmMain f = Open(History))
+				{
+					((OpenFileDialog)Field(f, "ofdScenario")).FileName = file;
+					Assert.Equal("", Answer(delegate { Call(f, "miOpenScenario_Click"); }));
+					Assert.Equal(new ArrayList { 5, 12, 30 }, (ArrayList)Field(f, "usedNumbers"));
+					Assert.Equal(new ArrayList { 7 }, (ArrayList)Field(f, "fixedNumbers"));
+					for (int n = 1; n <= 37; n++)
+					{
+						Label l = (Label)Field(f, "lblNumber" + n);
+						Color mark = n == 7 ? Color.MistyRose : n == 5 || n == 12 || n == 30 ? Color.LemonChiffon : Color.White;
+						Assert.Equal(mark, l.BackColor);
+						Assert.Equal(mark != Color.White, l.Image != null);
+					}
+					Assert.Equal("4 избрани броеви", ((Label)Field(f, "lblSelectedNumbers")).Text);
+				}
+			}
+			finally
+			{
+				Directory.Delete(dir, true);
 			}
 		}
 
@@ -266,7 +306,7 @@ namespace Lotto.Tests
 			{
 				Call(f, "btnCalcStats_Click");
 				// Rows "3-4" and "4-3" of even-odd: 4 or 3 odd numbers.
-				ListView evenOdd = Get<ListView>(f, "lvEvenOdd");
+				ListView evenOdd = (ListView)Field(f, "lvEvenOdd");
 				evenOdd.Items[3].Checked = true;
 				evenOdd.Items[4].Checked = true;
 				Call(f, "btnFilterEO_Click");
@@ -277,32 +317,32 @@ namespace Lotto.Tests
 
 				// Of the C(9,7) = 36 tickets of 1..9 (five odd), 20 have 4 odd and 10 have 3 odd.
 				Call(f, "btnCalculate_Click");
-				Assert.Equal("30", Get<Label>(f, "lblCombinations").Text);
-				Assert.True(Get<Button>(f, "btnShow").Enabled);
-				foreach (Draw d in Get<ArrayList>(f, "combinations"))
+				Assert.Equal("30", ((Label)Field(f, "lblCombinations")).Text);
+				Assert.True(((Button)Field(f, "btnShow")).Enabled);
+				foreach (Draw d in (ArrayList)Field(f, "combinations"))
 				{
 					Assert.InRange(d.CountOdd(), 3, 4);
 				}
 
 				// Removing "3-4" keeps the 3-odd value as a filter.
-				Get<TabControl>(f, "tcMain").SelectedIndex = 2;
-				ListView active = Get<ListView>(f, "lvActiveFilters");
+				((TabControl)Field(f, "tcMain")).SelectedIndex = 2;
+				ListView active = (ListView)Field(f, "lvActiveFilters");
 				active.Items[0].Selected = true;
 				Call(f, "btnRemoveFilter_Click");
 				Call(f, "btnCalculate_Click");
-				Assert.Equal("10", Get<Label>(f, "lblCombinations").Text);
+				Assert.Equal("10", ((Label)Field(f, "lblCombinations")).Text);
 
 				// With 37 fixed, six of 1..9 fill the other places: 10 tickets with 2 of their
 				// odd numbers and 40 with 3.
-				Get<ListView>(f, "lvEvenOdd").Items[3].Checked = true;
+				((ListView)Field(f, "lvEvenOdd")).Items[3].Checked = true;
 				Call(f, "btnFilterEO_Click");
 				Click(f, 37, MouseButtons.Right);
 				Call(f, "btnCalculate_Click");
-				foreach (Draw d in Get<ArrayList>(f, "combinations"))
+				foreach (Draw d in (ArrayList)Field(f, "combinations"))
 				{
 					Assert.Equal(37, d.getNumber(6));
 				}
-				Assert.Equal("50", Get<Label>(f, "lblCombinations").Text);
+				Assert.Equal("50", ((Label)Field(f, "lblCombinations")).Text);
 			}
 		}
 	}

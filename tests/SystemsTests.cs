@@ -1,5 +1,4 @@
 using System.Collections;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,29 +6,13 @@ namespace Lotto.Tests
 {
 	public class SystemsTests : TestFiles
 	{
-		static object Field(object o, string name)
-		{
-			return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-		}
-
-		static string Text(Draw d)
-		{
-			string s = "";
-			for (int i = 0; i < 7; i++)
-			{
-				s += (i > 0 ? "-" : "") + d.getNumber(i);
-			}
-			return s;
-		}
-
 		[Fact]
 		public void GenCombsShowsTheTicketsOfTheNamedSystem()
 		{
 			// 1 is the most frequent number, 2..14 follow, every other number is never drawn.
 			WriteDraws(D(5, 1, 1, 14, 2, 3, 4, 5, 6), D(2, 2, 1, 8, 9, 10, 11, 12, 13), D(1, 1, 1, 2, 3, 4, 5, 6, 7));
 			frmGenCombs frm = new frmGenCombs("Lotto.Sistemi.Sistem13_1");
-			typeof(frmGenCombs).GetMethod("btnShow_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(frm, new object[] { null, null });
+			Call(frm, "btnShow_Click", null, null);
 
 			ListView lv = (ListView)Field(frm, "lvCombinations");
 			Assert.Equal(8, lv.Items.Count);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -44,6 +45,79 @@ namespace Lotto.Tests
 		public static void WriteDraws(params DrawDate[] newestFirst)
 		{
 			DrawsFile.writeAllArray(new ArrayList(newestFirst));
+		}
+
+		/// <summary>
+		/// A non-public instance field of o.
+		/// </summary>
+		public static object Field(object o, string name)
+		{
+			return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+		}
+
+		/// <summary>
+		/// Invokes a non-public instance method of o.
+		/// </summary>
+		public static object Call(object o, string method, params object[] args)
+		{
+			return o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+		}
+
+		/// <summary>
+		/// The seven numbers joined by "-", unpadded.
+		/// </summary>
+		public static string Text(Draw d)
+		{
+			string s = "";
+			for (int i = 0; i < 7; i++)
+			{
+				s += (i > 0 ? "-" : "") + d.getNumber(i);
+			}
+			return s;
+		}
+
+		/// <summary>
+		/// Runs the action while answering every modal dialog it opens: a timer ticks inside the
+		/// modal loop. Under Mono a message box is a Form that keeps its text in a private field:
+		/// it is closed and its text returned (several joined by newlines). A file dialog is
+		/// accepted with the file name set on its component beforehand.
+		/// </summary>
+		public static string Answer(MethodInvoker action)
+		{
+			ArrayList shown = new ArrayList();
+			Timer t = new Timer();
+			t.Interval = 200;
+			t.Tick += delegate
+			{
+				// Closing a form changes the collection.
+				foreach (Form open in new ArrayList(Application.OpenForms))
+				{
+					if (!open.Modal)
+					{
+						continue;
+					}
+					FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+					if (text != null)
+					{
+						shown.Add(text.GetValue(open));
+						open.Close();
+					}
+					else
+					{
+						open.AcceptButton.PerformClick();
+					}
+				}
+			};
+			t.Start();
+			try
+			{
+				action();
+			}
+			finally
+			{
+				t.Dispose();
+			}
+			return String.Join("\n", (string[])shown.ToArray(typeof(string)));
 		}
 	}
 }

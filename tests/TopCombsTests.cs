@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,16 +6,6 @@ namespace Lotto.Tests
 {
 	public class TopCombsTests : TestFiles
 	{
-		static object Field(frmTopCombs f, string name)
-		{
-			return typeof(frmTopCombs).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-		}
-
-		static void Call(frmTopCombs f, string name, params object[] args)
-		{
-			typeof(frmTopCombs).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, args);
-		}
-
 		/// <summary>
 		/// The numbers and the columns from the given one on, of row i.
 		/// </summary>

@@ -18,16 +18,6 @@ namespace Lotto.Tests
 			return ls;
 		}
 
-		static string Text(Draw d)
-		{
-			string s = "";
-			for (int i = 0; i < 7; i++)
-			{
-				s += (i > 0 ? "-" : "") + d.getNumber(i);
-			}
-			return s;
-		}
-
 		[Fact]
 		public void ReducedWheelTakesTheTopOrTheNewestNumbers()
 		{
