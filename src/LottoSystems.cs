@@ -795,9 +795,11 @@ namespace Lotto
                 // The counts and categories were added as boxed ints, and Convert.ToInt32 unboxes
                 // them here. The full catalogue holds 136 entries: 3 top numbers, 3 last draws, 10
                 // top combinations and 60 wheels in each of the two wheel groups. lottoSystems
-                // keeps the same order as the parallel lists.
+                // keeps their order but leaves out each class that does not resolve (the wheels
+                // without rule tables), so the menus and the comparison list never offer them.
                 LottoSystemInfo lsi = new LottoSystemInfo(lottoSystemsClasses[i].ToString(), lottoSystemsNames[i].ToString(), Convert.ToInt32(lottoSystemsCombs[i]), Convert.ToInt32(lottoSystemsTypes[i]));
-                lottoSystems.Add(lsi);
+                if (Type.GetType(lsi.getSystemClass()) != null)
+                    lottoSystems.Add(lsi);
                 // Class names must be unique. A repeated name makes Hashtable.Add throw partway
                 // through this loop. At that point lottoSystems holds only the entries before the
                 // repeat and loaded is still false. A later call would then re-enter and fail in

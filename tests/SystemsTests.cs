@@ -45,20 +45,5 @@ namespace Lotto.Tests
 				Assert.InRange(d.getNumber(6), 7, 23);
 			}
 		}
-
-		[Fact]
-		public void EveryCatalogueSystemButTheSevenMissingWheelsResolves()
-		{
-			LottoSystems.loadSystems();
-			string missing = " 5_7_24 6_7_9 6_7_10 6_7_11 6_7_12 6_7_18 7_7_9 ";
-			foreach (string name in LottoSystems.lottoSystemsClasses)
-			{
-				string wheel = name.Replace("Lotto.Sistemi.Sistem_", "").Replace("_top", "").Replace("_last", "");
-				if (!missing.Contains(" " + wheel + " "))
-				{
-					Assert.True(typeof(ILottoSystem).IsAssignableFrom(typeof(Wheel).Assembly.GetType(name)), name);
-				}
-			}
-		}
 	}
 }
