@@ -714,20 +714,27 @@ namespace Lotto
 						{
                             string[] draw = drIn[0].Trim().Split('-');
                             // Fields past the seventh are ignored. byte.Parse accepts only whole
-                            // numbers from 0 to 255, and any other text throws out of this
-                            // handler.
+                            // numbers from 0 to 255; a line with any other text is recorded as an
+                            // error.
                             if (draw.Length >= 7)
                             {
-                                byte n1, n2, n3, n4, n5, n6, n7;
-                                n1 = byte.Parse(draw[0]);
-                                n2 = byte.Parse(draw[1]);
-                                n3 = byte.Parse(draw[2]);
-                                n4 = byte.Parse(draw[3]);
-                                n5 = byte.Parse(draw[4]);
-                                n6 = byte.Parse(draw[5]);
-                                n7 = byte.Parse(draw[6]);
-                                Draw d = new Draw(n1, n2, n3, n4, n5, n6, n7);
-                                arr.Add(d);
+                                try
+                                {
+                                    byte n1, n2, n3, n4, n5, n6, n7;
+                                    n1 = byte.Parse(draw[0]);
+                                    n2 = byte.Parse(draw[1]);
+                                    n3 = byte.Parse(draw[2]);
+                                    n4 = byte.Parse(draw[3]);
+                                    n5 = byte.Parse(draw[4]);
+                                    n6 = byte.Parse(draw[5]);
+                                    n7 = byte.Parse(draw[6]);
+                                    Draw d = new Draw(n1, n2, n3, n4, n5, n6, n7);
+                                    arr.Add(d);
+                                }
+                                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+                                {
+                                    lines += count + ", ";
+                                }
                             }
 						}
 						else

@@ -715,15 +715,23 @@ namespace Lotto
 							// reported.
 							if ( str3.Length >= 7 )
 							{
-								byte b1 = Byte.Parse( str3[0] );
-								byte b2 = Byte.Parse( str3[1] );
-								byte b3 = Byte.Parse( str3[2] );
-								byte b4 = Byte.Parse( str3[3] );
-								byte b5 = Byte.Parse( str3[4] );
-								byte b6 = Byte.Parse( str3[5] );
-								byte b7 = Byte.Parse( str3[6] );
-								Draw dr = new Draw( b1, b2, b3, b4, b5, b6, b7 );
-								combos.Add( dr );
+								try
+								{
+									byte b1 = Byte.Parse( str3[0] );
+									byte b2 = Byte.Parse( str3[1] );
+									byte b3 = Byte.Parse( str3[2] );
+									byte b4 = Byte.Parse( str3[3] );
+									byte b5 = Byte.Parse( str3[4] );
+									byte b6 = Byte.Parse( str3[5] );
+									byte b7 = Byte.Parse( str3[6] );
+									Draw dr = new Draw( b1, b2, b3, b4, b5, b6, b7 );
+									combos.Add( dr );
+								}
+								// A number that is not a whole number from 0 to 255 marks the line as an error.
+								catch ( Exception ex ) when ( ex is FormatException || ex is OverflowException )
+								{
+									errors += line + ", ";
+								}
 							}
 						}
 						else

@@ -1,4 +1,5 @@
 using System.Collections;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -102,6 +103,27 @@ namespace Lotto.Tests
 			Assert.Equal("4 100", Row(lv, 1));
 			Assert.Equal("0 0", Row(lv, 2));
 			Assert.Equal("0 0 0 1 1 0 0", Label(f, "lblRes7") + " " + Label(f, "lblRes6") + " " + Label(f, "lblRes5") + " " + Label(f, "lblRes4") + " " + Label(f, "lblRes3") + " " + Label(f, "lblRes2") + " " + Label(f, "lblRes1"));
+			f.Dispose();
+		}
+
+		/// <summary>
+		/// A ticket file read by frmLoad's open button: a number that is no byte marks its line as
+		/// an error, and the other lines are still read.
+		/// </summary>
+		[Fact]
+		public void LoadOpenListsABadNumberAsAnErrorLine()
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllText(file, "1. 01-02-03-04-05-06-07\n2. 01-02-x3-04-05-06-07\n3. 10-11-12-13-14-15-300\n4. 30-31-32-33-34-35-36\n");
+			frmLoad f = new frmLoad(new ArrayList(), new ArrayList(PastDraws));
+			((OpenFileDialog)Field(f, "ofdCheck")).FileName = file;
+			string shown = Answer(delegate { Call(f, "btnOpen_Click", null, null); });
+			File.Delete(file);
+
+			Assert.Equal("Грешка кај редовите 2, 3 !", shown);
+			ListView lv = (ListView)Field(f, "lvCombinations");
+			Assert.Equal(2, lv.Items.Count);
+			Assert.Equal("30-31-32-33-34-35-36", Text((Draw)((ArrayList)Field(f, "combinations"))[1]));
 			f.Dispose();
 		}
 
