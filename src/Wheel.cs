@@ -185,12 +185,17 @@ namespace Lotto
 						f.pbIncrement();
 					}
 				}
+				// A row cut short by cancel is not a ticket, and no later row is built.
+				if(this.showWaitDialog && f.doCancel)
+				{
+					break;
+				}
 				al.Add(drw);
 			}
 
 			if(showWaitDialog && f.doCancel)
 			{
-				// i is the number of rule rows reached when the loop ended.
+				// i is the number of whole rule rows built when the loop ended.
 				MessageBox.Show("Прекинато од корисникот. Обработени " + i + " комбинации.",
 					"Прекинато од корисникот...",
 					MessageBoxButtons.OK,
