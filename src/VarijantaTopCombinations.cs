@@ -52,6 +52,9 @@ namespace Lotto
 			
 			ushort[,] sortedNumbers = this.sortNumbers(tempSortNumbers);
 
+			this.fixedNumbers.Clear();
+			this.usedNumbers.Clear();
+
 			// Ranks 1..fixedTopNumbersCount become fixed numbers in every ticket. The used numbers
 			// are the ranks after them, so with one fixed and 26 used, ranks 2..27 are used.
 			for(int i=1; i<=this.fixedTopNumbersCount;i++)

@@ -44,6 +44,11 @@ namespace Lotto.Tests
 			{
 				Assert.InRange(d.getNumber(6), 7, 23);
 			}
+
+			// A top system calculated again on the same object gives the same tickets.
+			ILottoSystem twice = WheelTests.Create("Lotto.Sistemi.Sistem13_1", draws);
+			string first = Text((Draw)twice.calculate(3)[0]);
+			Assert.Equal(first, Text((Draw)twice.calculate(3)[0]));
 		}
 	}
 }
