@@ -463,9 +463,8 @@ namespace Lotto
 			int nCombinations = int.Parse(nudCombs.Value.ToString());
 
             // Must run before getSystemClass, because the constructor receives the draws array as
-            // it stands now. On a read error it keeps its previous value, which is null before the
-            // first successful read.
-            fillDraws();
+            // it stands now. On a read error no system is built.
+            if (!fillDraws()) return;
 
 			if (nCombinations <= 0) nCombinations = 8;
 
@@ -517,6 +516,7 @@ namespace Lotto
 			// stay in generated order.
 			lvCombinations.ListViewItemSorter = null;
 			lvCombinations.Items.Clear();
+			gbButtons.Enabled = false;
 
 			for (int i = 0; i < combinations.Count; i++)
 			{
@@ -543,16 +543,17 @@ namespace Lotto
 				li.SubItems.Add(group[0] + "-" + group[1] + "-" + group[2] + "-" + group[3]);
 
 				// Lets the window handle pending messages during a long fill, so other handlers
-				// can run before the loop ends.
+				// can run before the loop ends; Show, Save and Close are off until it ends.
 				Application.DoEvents();
 			}
+			gbButtons.Enabled = true;
 			lvCombinations.EndUpdate();
 		}
 
         /// <summary>
         ///  Врши преземање на определен сет од влечењата врз кои се вршат дополнителни
         /// </summary>
-        private void fillDraws()
+        private bool fillDraws()
         {
             try
             {
@@ -577,10 +578,12 @@ namespace Lotto
                 // Upper bound plus one is the array length. A null array throws here and ends in
                 // the message below.
                 lblNumbCombStats.Text = (draws.GetUpperBound(0) + 1).ToString() + " влечења земени во предвид";
+                return true;
             }
             catch (Exception e) 
             {
                 MessageBox.Show("Грешка при читање на влечењата.\n" + e.Message, "Грешка", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop); 
+                return false;
             }
         }
 

@@ -29,6 +29,20 @@ namespace Lotto.Tests
 		}
 
 		[Fact]
+		public void GenCombsBuildsNoSystemFromADrawsFileItCannotRead()
+		{
+			// One row whose date reads as month 13.
+			byte[] row = new byte[12];
+			System.BitConverter.GetBytes(20201340).CopyTo(row, 0);
+			System.IO.File.WriteAllBytes(Draws, row);
+			frmGenCombs frm = new frmGenCombs("Lotto.Sistemi.Sistem13_1");
+
+			Assert.StartsWith("Грешка при читање на влечењата.", Answer(delegate { Call(frm, "btnShow_Click", null, null); }));
+			Assert.Empty(((ListView)Field(frm, "lvCombinations")).Items);
+			frm.Dispose();
+		}
+
+		[Fact]
 		public void TopCombinationsRankTheTicketWithMoreHitsFirst()
 		{
 			// Each newest draw holds six of 1..7; their numbers make the 11 newest: 1..7, 20..23.
