@@ -1479,92 +1479,97 @@ namespace Lotto
 					}
 				}
 				// The form is disabled while the wait dialog runs the loop, and it is enabled
-				// again after the results are filled.
+				// again when the run ends, also on a read error or an exception.
 				this.Enabled=false;
 				frmWait fWait=new frmWait();
 				fWait.Show();
 				fWait.Activate();
-				//check comps
-				this.checkCombs=int.Parse(nudCombs.Value.ToString());
-				int drawNumberFilter=this.cbDrawNumberFilter.SelectedIndex;
-				checkCMItems(drawNumberFilter);
-				fillDraws();//pocetni
-				totalHits=new Hashtable();
-
-				Hashtable calculatedHits=new Hashtable();
-				ArrayList sysDraws=new ArrayList();
-				// One step per draw and system, which is why pbIncrement runs even for systems the
-				// combination filter skips.
-				fWait.setPBRange(checkDraws.Count*usedSystems.Count);
-				int counter=0;
-				// Draws run from the oldest checked one (last index) to the newest (index 0). Each
-				// finished draw is moved into the history below, so a system only ever sees draws
-				// older than the one it is tested on.
-				for(int iDraw=checkDraws.Count-1;iDraw>=0;iDraw--)
+				try
 				{
-					if(fWait.doCancel) break;
-					for(int iSys=0;iSys<usedSystems.Count;iSys++)
+					//check comps
+					this.checkCombs=int.Parse(nudCombs.Value.ToString());
+					int drawNumberFilter=this.cbDrawNumberFilter.SelectedIndex;
+					checkCMItems(drawNumberFilter);
+					if(!fillDraws()) return;//pocetni
+					totalHits=new Hashtable();
+
+					Hashtable calculatedHits=new Hashtable();
+					ArrayList sysDraws=new ArrayList();
+					// One step per draw and system, which is why pbIncrement runs even for systems the
+					// combination filter skips.
+					fWait.setPBRange(checkDraws.Count*usedSystems.Count);
+					int counter=0;
+					// Draws run from the oldest checked one (last index) to the newest (index 0). Each
+					// finished draw is moved into the history below, so a system only ever sees draws
+					// older than the one it is tested on.
+					for(int iDraw=checkDraws.Count-1;iDraw>=0;iDraw--)
 					{
 						if(fWait.doCancel) break;
-						string sSys=(string)usedSystems[iSys];
-						ILottoSystem sysClass=getSystemClass(sSys);
-						int sysComs=LottoSystems.getNumCombsByClass(sSys);
-						// -1 marks a system whose size follows the generate count, so it is
-						// filtered and sized by nudCombs.
-						if(sysComs==-1) sysComs=checkCombs;
-						if((sysComs>=combsFrom)&&(sysComs<=combsTo))
+						for(int iSys=0;iSys<usedSystems.Count;iSys++)
 						{
-							// Combinations are recalculated only every recalcAfterDraws*factor
-							// draws and are otherwise reused from calculatedHits. With
-							// recalcAfterDraws 2, a factor of 1 recalculates at counter 0, 2, 4…,
-							// and a factor of 3 at 0, 6, 12…. Counter 0 always recalculates, so
-							// every system has an entry before its first hit check.
-							if((counter%(recalcAfterDraws*sysClass.getRecalcAfterDrawsFactor()))==0)
+							if(fWait.doCancel) break;
+							string sSys=(string)usedSystems[iSys];
+							ILottoSystem sysClass=getSystemClass(sSys);
+							int sysComs=LottoSystems.getNumCombsByClass(sSys);
+							// -1 marks a system whose size follows the generate count, so it is
+							// filtered and sized by nudCombs.
+							if(sysComs==-1) sysComs=checkCombs;
+							if((sysComs>=combsFrom)&&(sysComs<=combsTo))
 							{
-								sysClass.setShowWaitDialog(false);
-								sysDraws=(ArrayList)sysClass.calculate(checkCombs);
-								if(calculatedHits.ContainsKey(sSys)) calculatedHits.Remove(sSys);
-								calculatedHits.Add(sSys,sysDraws);
+								// Combinations are recalculated only every recalcAfterDraws*factor
+								// draws and are otherwise reused from calculatedHits. With
+								// recalcAfterDraws 2, a factor of 1 recalculates at counter 0, 2, 4…,
+								// and a factor of 3 at 0, 6, 12…. Counter 0 always recalculates, so
+								// every system has an entry before its first hit check.
+								if((counter%(recalcAfterDraws*sysClass.getRecalcAfterDrawsFactor()))==0)
+								{
+									sysClass.setShowWaitDialog(false);
+									sysDraws=(ArrayList)sysClass.calculate(checkCombs);
+									if(calculatedHits.ContainsKey(sSys)) calculatedHits.Remove(sSys);
+									calculatedHits.Add(sSys,sysDraws);
+								}
+								int iNumberOfDraw=((DrawDate)checkDraws[iDraw]).getDrawNumber();
+								// The filter is applied after the recalculation step, so the
+								// recalculation schedule is the same whichever draw number is chosen.
+								// Index 0 of the combo means every draw; 1 and 2 match getDrawNumber.
+								if((drawNumberFilter==0)||((drawNumberFilter>0)&&(iNumberOfDraw==drawNumberFilter)))
+								{
+									int[] iCurrentHits=checkHits((ArrayList)calculatedHits[sSys],(Draw)checkDraws[iDraw]);
+									// Slot 0 of the returned array is replaced by the number of
+									// combinations; slots 1-7 are read later as the hit tiers.
+									iCurrentHits[0]=((ArrayList)calculatedHits[sSys]).Count;//number of combinations
+									updateHitsSystem(this.totalHits,iCurrentHits,sSys,iNumberOfDraw);
+								}
 							}
-							int iNumberOfDraw=((DrawDate)checkDraws[iDraw]).getDrawNumber();
-							// The filter is applied after the recalculation step, so the
-							// recalculation schedule is the same whichever draw number is chosen.
-							// Index 0 of the combo means every draw; 1 and 2 match getDrawNumber.
-							if((drawNumberFilter==0)||((drawNumberFilter>0)&&(iNumberOfDraw==drawNumberFilter)))
-							{
-								int[] iCurrentHits=checkHits((ArrayList)calculatedHits[sSys],(Draw)checkDraws[iDraw]);
-								// Slot 0 of the returned array is replaced by the number of
-								// combinations; slots 1-7 are read later as the hit tiers.
-								iCurrentHits[0]=((ArrayList)calculatedHits[sSys]).Count;//number of combinations
-								updateHitsSystem(this.totalHits,iCurrentHits,sSys,iNumberOfDraw);
-							}
+							fWait.pbIncrement();
 						}
-						fWait.pbIncrement();
+
+						// Grows pastDraws by one and puts the draw just checked at index 0, keeping
+						// the history newest first. Objects made by getSystemClass on the next pass
+						// receive this longer array.
+						DrawDate[] pastDraw;
+						pastDraw=new DrawDate[this.pastDraws.GetUpperBound(0)+2];
+						pastDraws.CopyTo(pastDraw,1);
+						pastDraw[0]=(DrawDate)checkDraws[iDraw];
+						pastDraws=pastDraw;
+						counter++;
 					}
 
-					// Grows pastDraws by one and puts the draw just checked at index 0, keeping
-					// the history newest first. Objects made by getSystemClass on the next pass
-					// receive this longer array.
-					DrawDate[] pastDraw;
-					pastDraw=new DrawDate[this.pastDraws.GetUpperBound(0)+2];
-					pastDraws.CopyTo(pastDraw,1);
-					pastDraw[0]=(DrawDate)checkDraws[iDraw];
-					pastDraws=pastDraw;
-					counter++;
-				}
+					// On cancel, a draw stopped midway is neither counted nor added to the history.
+					// The results shown cover only the draws processed so far.
+					if(fWait.doCancel)
+					{
+						System.Windows.Forms.MessageBox.Show("Прекинато од корисникот. Обработени "+counter+" комбинации.","Прекинато од корисникот...",MessageBoxButtons.OK,MessageBoxIcon.Information);
+					}
 
-				// On cancel, a draw stopped midway is neither counted nor added to the history.
-				// The results shown cover only the draws processed so far.
-				if(fWait.doCancel)
+					this.fillResults(totalHits,checkCombs,0);
+				}
+				finally
 				{
-					System.Windows.Forms.MessageBox.Show("Прекинато од корисникот. Обработени "+counter+" комбинации.","Прекинато од корисникот...",MessageBoxButtons.OK,MessageBoxIcon.Information);
+					this.Enabled=true;
+					fWait.Close();fWait.Dispose();
+					this.Activate();
 				}
-
-				this.fillResults(totalHits,checkCombs,0);
-
-				this.Enabled=true;
-				fWait.Close();fWait.Dispose();
-				this.Activate();
 			}
 			else
 				MessageBox.Show("Изберете барем еден систем.","Информација",MessageBoxButtons.OK,MessageBoxIcon.Information);
@@ -1601,7 +1606,7 @@ namespace Lotto
 			}
 		}
 
-		private void fillDraws()
+		private bool fillDraws()
 		{
 			//fill past draws and check draw
 			try
@@ -1628,7 +1633,7 @@ namespace Lotto
 					// after it are checked. This count is also capped at Count-20.
 					for(int i=0;i<checkDraws.Count;i++)
 					{
-						if(((DrawDate)checkDraws[i]).getDatum()<this.dtpStatsFrom.Value)
+						if(((DrawDate)checkDraws[i]).getDatum()<this.dtpStatsFrom.Value.Date)
 						{
 							iDates=i;
 							break;
@@ -1645,10 +1650,12 @@ namespace Lotto
 				this.checkDraws.RemoveRange(iStatsFrom,checkDraws.Count-iStatsFrom);
 
 				this.lblNumbCombStats.Text=this.checkDraws.Count+" влечења земени во предвид";
+				return true;
 			}
 			catch(Exception ex)
 			{
 				MessageBox.Show("Грешка при читање на влечењата.\n"+ex.Message,"Грешка",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				return false;
 			}
 		}
 
@@ -2265,19 +2272,21 @@ namespace Lotto
 			ArrayList selSystems=new ArrayList();
 			if(this.ofdLoad.ShowDialog()==DialogResult.OK)
 			{
-				StreamReader sr=new StreamReader(this.ofdLoad.FileName);
-				// Skips the title line, the blank line and the column header line written by
-				// btnSave.
-				sr.ReadLine();sr.ReadLine();sr.ReadLine();
-				string line="";
-				string sysName;
-				while((line=sr.ReadLine())!=null)
+				using(StreamReader sr=new StreamReader(this.ofdLoad.FileName))
 				{
-					// Names are matched after trimming, so they must fit the 40 characters written
-					// by btnSave. The saved total row matches no system unless one has the same
-					// name.
-					sysName=line.Substring(5,40).Trim();
-					selSystems.Add(sysName);
+					// Skips the title line, the blank line and the column header line written by
+					// btnSave.
+					sr.ReadLine();sr.ReadLine();sr.ReadLine();
+					string line="";
+					string sysName;
+					while((line=sr.ReadLine())!=null)
+					{
+						// Names are matched after trimming, so they must fit the 40 characters written
+						// by btnSave. The saved total row matches no system unless one has the same
+						// name.
+						sysName=line.Substring(5,40).Trim();
+						selSystems.Add(sysName);
+					}
 				}
 				this.checkSystems(selSystems);
 			}
