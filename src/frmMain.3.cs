@@ -404,8 +404,7 @@ namespace Lotto
 
 		private void miSaveScenario_Click(object sender, System.EventArgs e)
 		{
-			sfdScenario.ShowDialog();
-			if (sfdScenario.FileName != "")
+			if (sfdScenario.ShowDialog() == DialogResult.OK && sfdScenario.FileName != "")
 			{
 				FileStream fs = (System.IO.FileStream) sfdScenario.OpenFile();
 				StreamWriter r = new StreamWriter(fs);
@@ -695,20 +694,27 @@ namespace Lotto
 						{
 							string[] splitNumbers = numbers[0].Trim().Split('-');
 							// Lines with fewer than seven numbers are skipped without being listed
-							// as errors. A non-numeric value or one above 255 makes byte.Parse
-							// throw.
+							// as errors. A non-numeric value or one above 255 lists the line as an
+							// error.
 							if (splitNumbers.Length >= 7)
 							{
-								byte num1 = byte.Parse(splitNumbers[0]);
-								byte num2 = byte.Parse(splitNumbers[1]);
-								byte num3 = byte.Parse(splitNumbers[2]);
-								byte num4 = byte.Parse(splitNumbers[3]);
-								byte num5 = byte.Parse(splitNumbers[4]);
-								byte num6 = byte.Parse(splitNumbers[5]);
-								byte num7 = byte.Parse(splitNumbers[6]);
+								try
+								{
+									byte num1 = byte.Parse(splitNumbers[0]);
+									byte num2 = byte.Parse(splitNumbers[1]);
+									byte num3 = byte.Parse(splitNumbers[2]);
+									byte num4 = byte.Parse(splitNumbers[3]);
+									byte num5 = byte.Parse(splitNumbers[4]);
+									byte num6 = byte.Parse(splitNumbers[5]);
+									byte num7 = byte.Parse(splitNumbers[6]);
 
-								Draw testDraw = new Draw(num1,num2,num3,num4,num5,num6,num7);
-								allDraws.Add(testDraw);
+									Draw testDraw = new Draw(num1,num2,num3,num4,num5,num6,num7);
+									allDraws.Add(testDraw);
+								}
+								catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+								{
+									lineErrors += lineCounter + ", ";
+								}
 							}
 						}
 						else
@@ -895,16 +901,22 @@ namespace Lotto
 							DrawDate dd = new DrawDate((byte)distinct[0],(byte)distinct[1],(byte)distinct[2],(byte)distinct[3],(byte)distinct[4],(byte)distinct[5],(byte)distinct[6],dtpEditDraw.Value, drawNum);
 							// The edited draw is removed and reinserted through the ordered add,
 							// so a changed date moves it to its sorted place.
+							DrawDate original = (DrawDate)currentDraws[toEdit];
 							currentDraws.RemoveAt(toEdit);
 							int editIndex = Utils.addDrawToListOrdered(currentDraws, dd);
 							// Only a non-negative index refills the list, reselects the moved row
-							// and flags unsaved changes.
+							// and flags unsaved changes. On -1 (another draw has that date and
+							// draw number) the original draw goes back in its place.
 							if (editIndex != -1)
 							{
 								fillDraws();
 								lvDraws.Items[editIndex].Selected = true;							
 								lvDraws.Focus();
 								gbSaveChanges.Visible = true;
+							}
+							else
+							{
+								currentDraws.Insert(toEdit, original);
 							}
 						}	
 					}
