@@ -69,6 +69,15 @@ namespace Lotto
             // Indexes run 0..37, so the ball numbers 1..37 can be used directly as indexes.
             int[,] matrixAllowed = new int[38, 38];
 
+            //Vneseni se bidejki ke se pravi prov za matrix
+            //Frekvencija na broevi, frekvencija na parovi
+            if (!calcedStats)
+            {
+                DrawDate[] draws = DrawsFile.readAll(0, -1, -1);
+                numbersMain = Statistics.CalculateNumbers(draws);
+                matrixMain = Statistics.CalculateMatrix(draws);
+            }
+
             IEnumerator ie = mainFilter.getElements().GetEnumerator();
 
             while (ie.MoveNext())
@@ -185,15 +194,6 @@ namespace Lotto
             dlg.setPBRange(numberOfCombinations);
             dlg.Show();
             dlg.Activate();
-
-            //Vneseni se bidejki ke se pravi prov za matrix
-            //Frekvencija na broevi, frekvencija na parovi
-            if (!calcedStats)
-            {
-                DrawDate[] draws = DrawsFile.readAll(0, -1, -1);
-                numbersMain = Statistics.CalculateNumbers(draws);
-                matrixMain = Statistics.CalculateMatrix(draws);
-            }
 
             combinations.Clear();
             ArrayList currentCombination = new ArrayList();
@@ -453,10 +453,10 @@ namespace Lotto
                                             combinations.Add(currentDraw);
                                         }
 
-                                        // The label is refreshed after every 5 kept tickets.
-                                        // DoEvents lets the window repaint and lets the wait
-                                        // dialog's cancel flag be set while the loops run.
-                                        if (combCount != 0 && combCount % 5 == 0)
+                                        // The label is refreshed after every 5 built tickets,
+                                        // kept or not. DoEvents lets the window repaint and lets
+                                        // the wait dialog's cancel flag be set while the loops run.
+                                        if (currentCombCount % 5 == 0)
                                         {
                                             lblCombinations.Text = combCount.ToString();
                                             Application.DoEvents();
