@@ -9,14 +9,14 @@ namespace Lotto {
 		}
 
 		private void miSporedba_Click(object sender, System.EventArgs e) {
-			// The compare form opens only with more than 20 draws; exactly 20 shows the message,
-			// even though it says 20 is the minimum.
+			// The compare form opens only with more than 20 draws: the oldest 20 are its starting
+			// history, so at least 21 are needed.
 			if(currentDraws.Count > 20) {
 				frmCompareVar frm = new frmCompareVar();
 				frm.ShowDialog();
 			}
 			else {
-				System.Windows.Forms.MessageBox.Show("За споредба се потребни минимум " + 20 + " влечења.", 
+				System.Windows.Forms.MessageBox.Show("За споредба се потребни минимум " + 21 + " влечења.", 
 					"Известување", System.Windows.Forms.MessageBoxButtons.OK);
 			}
 		
@@ -399,10 +399,7 @@ namespace Lotto {
 		}
 
 		private void button1_Click(object sender, System.EventArgs e) {
-			sfdCombs.ShowDialog();
-			// FileName is checked rather than the dialog result, so a file name left over from an
-			// earlier save is written again even if this dialog was cancelled.
-			if(sfdCombs.FileName != "") {
+			if(sfdCombs.ShowDialog() == System.Windows.Forms.DialogResult.OK && sfdCombs.FileName != "") {
 								
 				System.IO.FileStream fs = (System.IO.FileStream) sfdCombs.OpenFile();
 				System.IO.StreamWriter sw = new System.IO.StreamWriter(fs);
