@@ -292,7 +292,7 @@ namespace Lotto
 			else
 				sort2 = SortOrder.Descending;
 			string sortType = ListViewItemComparer.SORT_TYPE_INT;
-			if (e.Column == 2 || e.Column == 3) {
+			if (e.Column == 2 || e.Column == 3 || e.Column == 6) {
 				sortType = ListViewItemComparer.SORT_TYPE_STRING; 
 			}
 			lvLastDraw.ListViewItemSorter = new ListViewItemComparer(e.Column,  sort2, sortType);
