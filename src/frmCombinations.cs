@@ -493,12 +493,15 @@ namespace Lotto
 			// i numbers only the rows that pass the filter, so the first column stays gapless
 			// after filtering.
 			int i = 1;
+			// processed counts every combination looked at, shown or not.
+			int processed = 0;
 			while (iEnumDraws.MoveNext()) 
 			{
 				if (fWait.doCancel == true) 
 				{
 					break;
 				}
+				processed++;
 
 				DrawWeight dwComb = (DrawWeight)iEnumDraws.Current;
 				int numW = dwComb.getNumberWeight();
@@ -538,7 +541,7 @@ namespace Lotto
 			if (fWait.doCancel == true) 
 			{
 				System.Windows.Forms.MessageBox.Show(
-					"Прекинато од корисникот. Обработени "+(i-1)+
+					"Прекинато од корисникот. Обработени "+processed+
 					" од вкупно "+combinations.Count+" комбинации.",
 					"Прекинато од корисникот...",
 					System.Windows.Forms.MessageBoxButtons.OK,
