@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -42,6 +43,34 @@ namespace Lotto.Tests
 		static void Click(frmMain f, int number, MouseButtons button)
 		{
 			Call(f, "lblNumber_MouseDown", (Label)Field(f, "lblNumber" + number), new MouseEventArgs(button, 1, 0, 0, 0));
+		}
+
+		/// <summary>
+		/// Runs the action, cancelling every file dialog it opens.
+		/// </summary>
+		static void Cancel(MethodInvoker action)
+		{
+			Timer t = new Timer();
+			t.Interval = 200;
+			t.Tick += delegate
+			{
+				foreach (Form open in new ArrayList(Application.OpenForms))
+				{
+					if (open.Modal)
+					{
+						open.CancelButton.PerformClick();
+					}
+				}
+			};
+			t.Start();
+			try
+			{
+				action();
+			}
+			finally
+			{
+				t.Dispose();
+			}
 		}
 
 		[Fact]
@@ -98,6 +127,12 @@ namespace Lotto.Tests
 				((TextBox)Field(f, "tbEditDrawNumber1")).Text = "1";
 				Call(f, "btnEditDraw_Click");
 				Assert.Equal("01-13-15-21-27-32-37", draws.Items[1].SubItems[2].Text);
+				// The other draw of that date is draw 2: the edit is refused and the draw kept.
+				draws.Items[1].Selected = true;
+				((ComboBox)Field(f, "cbEditDrawNumber")).Text = "2";
+				Call(f, "btnEditDraw_Click");
+				Assert.Equal(2, ((ArrayList)Field(f, "currentDraws")).Count);
+				Assert.Equal(1, ((DrawDate)((ArrayList)Field(f, "currentDraws"))[1]).getNumber(0));
 
 				draws.Items[0].Selected = true;
 				Call(f, "btnDeleteDraw_Click");
@@ -132,6 +167,16 @@ namespace Lotto.Tests
 				Assert.NotEmpty(((ListView)Field(f, "lvPairs")).Items);
 				Assert.True(((Button)Field(f, "btnShowPairs")).Enabled);
 				Assert.NotEqual("", ((Label)Field(f, "lblParniCnt")).Text);
+				// Every column of the shared-numbers list sorts, the series column as text. Only a
+				// shown list sorts.
+				((TabControl)Field(f, "tcMain")).SelectedIndex = 1;
+				((TabControl)Field(f, "tcStats")).SelectedTab = (TabPage)Field(f, "tpLastDraw");
+				ListView last = (ListView)Field(f, "lvLastDraw");
+				for (int c = 0; c < last.Columns.Count; c++)
+				{
+					Call(f, "lvLastDraw_ColumnClick", last, new ColumnClickEventArgs(c));
+				}
+				Assert.Equal(8, last.Items.Count);
 
 				((RadioButton)Field(f, "rbStatsLast")).Checked = true;
 				Assert.True(((NumericUpDown)Field(f, "nudStats")).Enabled);
@@ -276,6 +321,10 @@ namespace Lotto.Tests
 					Click(f, 7, MouseButtons.Right);
 					((SaveFileDialog)Field(f, "sfdScenario")).FileName = file;
 					Assert.Equal("", Answer(delegate { Call(f, "miSaveScenario_Click"); }));
+					// A second save whose dialog is cancelled leaves the file as it was: 20 is not
+					// read back below.
+					Click(f, 20, MouseButtons.Left);
+					Cancel(delegate { Call(f, "miSaveScenario_Click"); });
 				}
 				using (frmMain f = Open(History))
 				{
@@ -343,6 +392,156 @@ namespace Lotto.Tests
 					Assert.Equal(37, d.getNumber(6));
 				}
 				Assert.Equal("50", ((Label)Field(f, "lblCombinations")).Text);
+			}
+		}
+
+		/// <summary>
+		/// The pair filter reads the pair counts of every draw when the statistics have not run.
+		/// </summary>
+		[Fact]
+		public void MatrixFilterWithoutStatisticsUsesTheDraws()
+		{
+			using (frmMain f = Open(History))
+			{
+				((NumericUpDown)Field(f, "nudMatrix")).Value = 1;
+				Call(f, "btnFilterMatrix_Click");
+				// The newest draw: each of its pairs was drawn once.
+				foreach (int n in new int[] { 2, 7, 12, 18, 24, 29, 35 })
+				{
+					Click(f, n, MouseButtons.Left);
+				}
+				Call(f, "btnCalculate_Click");
+				Assert.Equal("1", ((Label)Field(f, "lblCombinations")).Text);
+			}
+		}
+
+		/// <summary>
+		/// The wait window's cancel is taken while a filter rejects every ticket: a timer sets it
+		/// as the cancel button would, and ticks only while the loops let messages through.
+		/// </summary>
+		[Fact]
+		public void CalculationCanBeCancelledWhileNoTicketPasses()
+		{
+			using (frmMain f = Open(History))
+			{
+				// Every ticket of 20..33 sums to at least 161.
+				((NumericUpDown)Field(f, "nudSumsTo")).Value = 100;
+				Call(f, "btnFilterSums_Click");
+				for (int n = 20; n <= 33; n++)
+				{
+					Click(f, n, MouseButtons.Left);
+				}
+				Timer t = new Timer();
+				t.Interval = 10;
+				t.Tick += delegate
+				{
+					foreach (Form open in Application.OpenForms)
+					{
+						if (open is frmWait)
+						{
+							((frmWait)open).doCancel = true;
+						}
+					}
+				};
+				t.Start();
+				string shown;
+				try
+				{
+					shown = Answer(delegate { Call(f, "btnCalculate_Click"); });
+				}
+				finally
+				{
+					t.Dispose();
+				}
+				Assert.StartsWith("Прекинато од корисникот. Обработени ", shown);
+				Assert.EndsWith(" од вкупно 3432 комбинации.", shown);
+				Assert.Equal("0", ((Label)Field(f, "lblCombinations")).Text);
+			}
+		}
+
+		/// <summary>
+		/// A ticket file checked against one draw: lines with a bad number are listed as errors and
+		/// the others go on to frmLoad, which is closed and its tickets kept.
+		/// </summary>
+		[Fact]
+		public void CheckedFileListsLinesWithABadNumber()
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllLines(file, new string[] { "1. 01-02-03-04-05-06-07", "2. 05-10-1a-20-25-30-35", "3. 300-02-03-04-05-06-07", "4. 08-16-23-29-31-35-36" });
+			try
+			{
+				using (frmMain f = Open(History))
+				{
+					((OpenFileDialog)Field(f, "ofdCheck")).FileName = file;
+					ArrayList shown = new ArrayList();
+					ArrayList tickets = null;
+					Timer t = new Timer();
+					t.Interval = 200;
+					t.Tick += delegate
+					{
+						foreach (Form open in new ArrayList(Application.OpenForms))
+						{
+							if (!open.Modal)
+							{
+								continue;
+							}
+							FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+							if (open is frmLoad)
+							{
+								tickets = (ArrayList)Field(open, "combinations");
+								open.Close();
+							}
+							else if (text != null)
+							{
+								shown.Add(text.GetValue(open));
+								open.Close();
+							}
+							else
+							{
+								open.AcceptButton.PerformClick();
+							}
+						}
+					};
+					t.Start();
+					try
+					{
+						Call(f, "miCheck_Click");
+					}
+					finally
+					{
+						t.Dispose();
+					}
+					Assert.Equal(new ArrayList { "Грешка кај редовите 2, 3 !" }, shown);
+					Assert.Equal(2, tickets.Count);
+					Assert.Equal("8-16-23-29-31-35-36", Text((Draw)tickets[1]));
+				}
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
+		public void CancelledExportOfTheDrawsWritesNothing()
+		{
+			string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			try
+			{
+				using (frmMain f = Open(History))
+				{
+					((SaveFileDialog)Field(f, "sfdCombs")).FileName = file;
+					Assert.Equal("", Answer(delegate { Call(f, "button1_Click"); }));
+					Assert.Equal(6, File.ReadAllLines(file).Length);
+					Assert.Equal("01-01-2020, 6, 13, 15, 21, 27, 32, 37", File.ReadAllLines(file)[0]);
+					File.WriteAllText(file, "");
+					Cancel(delegate { Call(f, "button1_Click"); });
+					Assert.Equal("", File.ReadAllText(file));
+				}
+			}
+			finally
+			{
+				File.Delete(file);
 			}
 		}
 	}
