@@ -453,10 +453,12 @@ namespace Lotto
                                             combinations.Add(currentDraw);
                                         }
 
-                                        // The label is refreshed after every 5 built tickets,
-                                        // kept or not. DoEvents lets the window repaint and lets
-                                        // the wait dialog's cancel flag be set while the loops run.
-                                        if (currentCombCount % 5 == 0)
+                                        // The label is refreshed after every 5 kept tickets, and
+                                        // after every 100 built ones so that it happens even when
+                                        // the filters reject nearly all. DoEvents lets the window
+                                        // repaint and lets the wait dialog's cancel flag be set
+                                        // while the loops run.
+                                        if ((combCount != 0 && combCount % 5 == 0) || currentCombCount % 100 == 0)
                                         {
                                             lblCombinations.Text = combCount.ToString();
                                             Application.DoEvents();
