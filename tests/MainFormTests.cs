@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -50,27 +49,7 @@ namespace Lotto.Tests
 		/// </summary>
 		static void Cancel(MethodInvoker action)
 		{
-			Timer t = new Timer();
-			t.Interval = 200;
-			t.Tick += delegate
-			{
-				foreach (Form open in new ArrayList(Application.OpenForms))
-				{
-					if (open.Modal)
-					{
-						open.CancelButton.PerformClick();
-					}
-				}
-			};
-			t.Start();
-			try
-			{
-				action();
-			}
-			finally
-			{
-				t.Dispose();
-			}
+			Answer(action, delegate (Form open) { open.CancelButton.PerformClick(); });
 		}
 
 		[Fact]
@@ -473,45 +452,20 @@ namespace Lotto.Tests
 				using (frmMain f = Open(History))
 				{
 					((OpenFileDialog)Field(f, "ofdCheck")).FileName = file;
-					ArrayList shown = new ArrayList();
 					ArrayList tickets = null;
-					Timer t = new Timer();
-					t.Interval = 200;
-					t.Tick += delegate
+					string shown = Answer(delegate { Call(f, "miCheck_Click"); }, delegate (Form open)
 					{
-						foreach (Form open in new ArrayList(Application.OpenForms))
+						if (open is frmLoad)
 						{
-							if (!open.Modal)
-							{
-								continue;
-							}
-							FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-							if (open is frmLoad)
-							{
-								tickets = (ArrayList)Field(open, "combinations");
-								open.Close();
-							}
-							else if (text != null)
-							{
-								shown.Add(text.GetValue(open));
-								open.Close();
-							}
-							else
-							{
-								open.AcceptButton.PerformClick();
-							}
+							tickets = (ArrayList)Field(open, "combinations");
+							open.Close();
 						}
-					};
-					t.Start();
-					try
-					{
-						Call(f, "miCheck_Click");
-					}
-					finally
-					{
-						t.Dispose();
-					}
-					Assert.Equal(new ArrayList { "Грешка кај редовите 2, 3 !" }, shown);
+						else
+						{
+							open.AcceptButton.PerformClick();
+						}
+					});
+					Assert.Equal("Грешка кај редовите 2, 3 !", shown);
 					Assert.Equal(2, tickets.Count);
 					Assert.Equal("8-16-23-29-31-35-36", Text((Draw)tickets[1]));
 				}

@@ -79,10 +79,12 @@ namespace Lotto.Tests
 		/// <summary>
 		/// Runs the action while answering every modal dialog it opens: a timer ticks inside the
 		/// modal loop. Under Mono a message box is a Form that keeps its text in a private field:
-		/// it is closed and its text returned (several joined by newlines). A file dialog is
-		/// accepted with the file name set on its component beforehand.
+		/// it is closed and its text returned (several joined by newlines). Any other modal form
+		/// goes to modal where one is given (to cancel a file dialog, or to read and close a
+		/// window); else it is accepted, a file dialog with the file name set on its component
+		/// beforehand.
 		/// </summary>
-		public static string Answer(MethodInvoker action)
+		public static string Answer(MethodInvoker action, Action<Form> modal = null)
 		{
 			ArrayList shown = new ArrayList();
 			Timer t = new Timer();
@@ -101,6 +103,10 @@ namespace Lotto.Tests
 					{
 						shown.Add(text.GetValue(open));
 						open.Close();
+					}
+					else if (modal != null)
+					{
+						modal(open);
 					}
 					else
 					{
