@@ -896,10 +896,10 @@ namespace Lotto
                 this.sortList = SortOrder.Descending;
             }
             string sortType = ListViewItemComparer.SORT_TYPE_INT;
-            // Row numbers and combination text are compared as strings, and all other columns as
-            // integers once a check has filled them (Save is enabled only then); empty cells
-            // would not parse.
-            if (e.Column == 0 || e.Column == 1 || !this.btnSave.Enabled)
+            // Combination text is compared as a string, row numbers as integers, and all other
+            // columns as integers once a check has filled them (Save is enabled only then); empty
+            // cells would not parse.
+            if (e.Column == 1 || (e.Column > 1 && !this.btnSave.Enabled))
             {
                 sortType = ListViewItemComparer.SORT_TYPE_STRING;
             }

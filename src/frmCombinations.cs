@@ -589,8 +589,8 @@ namespace Lotto
 			}
 
 			String type = ListViewItemComparer.SORT_TYPE_INT;
-			// Columns 0 and 1 hold text; the others are compared as integers.
-			if (e.Column == 0 || e.Column == 1) 
+			// Column 1 holds text; the row numbers and the others are compared as integers.
+			if (e.Column == 1) 
 			{
 				type = ListViewItemComparer.SORT_TYPE_STRING;
 			}

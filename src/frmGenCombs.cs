@@ -628,9 +628,9 @@ namespace Lotto
 
 			string type = ListViewItemComparer.SORT_TYPE_INT;
 
-			// The ticket text is compared as a string. Every other column goes through the integer
-			// comparer.
-			if (e.Column == 1) type = ListViewItemComparer.SORT_TYPE_STRING;
+			// The ticket text and the "a-b" columns after the sum are compared as strings. The row
+			// numbers and the sum go through the integer comparer.
+			if (e.Column == 1 || e.Column > 2) type = ListViewItemComparer.SORT_TYPE_STRING;
 
 			lvCombinations.ListViewItemSorter = new ListViewItemComparer(e.Column, sort1,type);
 			lvCombinations.Sort();

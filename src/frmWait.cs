@@ -282,9 +282,10 @@ namespace Lotto
 				if (sortType == SORT_TYPE_INT)
 				{
 					// int.Parse and double.Parse throw if a cell in this column is empty or not a
-					// number, so a numeric sort type must only be used on numeric columns.
-					int i = int.Parse(yval);
-					int j = int.Parse(xval);
+					// number, so a numeric sort type must only be used on numeric columns. A row
+					// number's trailing '.' ("12.") is dropped first.
+					int i = int.Parse(yval.TrimEnd('.'));
+					int j = int.Parse(xval.TrimEnd('.'));
 					return j - i;
 				}
 				else if (sortType == SORT_TYPE_DOUBLE)
@@ -305,8 +306,8 @@ namespace Lotto
 			{
 				if (sortType == SORT_TYPE_INT)
 				{
-					int i = int.Parse(yval);
-					int j = int.Parse(xval);
+					int i = int.Parse(yval.TrimEnd('.'));
+					int j = int.Parse(xval.TrimEnd('.'));
 					return i - j;
 				}
 				else if (sortType == SORT_TYPE_DOUBLE)

@@ -25,6 +25,14 @@ namespace Lotto.Tests
 				Assert.InRange(int.Parse(n[6]), 2, 14);
 			}
 			Assert.True(((Button)Field(frm, "btnSave")).Enabled);
+			// Every column sorts (a shown list sorts at once); the last click, on the row numbers,
+			// sorts them downwards as numbers.
+			frm.Show();
+			for (int c = lv.Columns.Count - 1; c >= 0; c--)
+			{
+				Call(frm, "lvCombinations_ColumnClick", null, new ColumnClickEventArgs(c));
+			}
+			Assert.Equal("8.", lv.Items[0].Text);
 			frm.Dispose();
 		}
 
