@@ -157,26 +157,26 @@ namespace Lotto
             FilterElement feTemp = this.getElementByType(iFilterType);
             if (feTemp != null)
             {
-                // The bare numbers match the FILTER_TYPE constants. Sum and matrix elements are
-                // removed whole. Types with no case, such as previous, are left unchanged.
+                // Sum and matrix elements are removed whole. Types with no case, such as previous,
+                // are left unchanged.
                 switch (iFilterType)
                 {
                     case Filter.FILTER_TYPE_ODD:
                     case Filter.FILTER_TYPE_LOW:
-                    case 5:
-                    case 7:
+                    case Filter.FILTER_TYPE_CONSECUTIVE:
+                    case Filter.FILTER_TYPE_LAST_DRAW:
                         removeArrayElementByValue(feTemp, sValue);
                         break;
                     case Filter.FILTER_TYPE_SUM:
                         removeElementByType(iFilterType);
                         break;
-                    case 6:
+                    case Filter.FILTER_TYPE_DECADES:
                         removeDecadsElementByValue(feTemp, sValue);
                         break;
-                    case 4:
+                    case Filter.FILTER_TYPE_MATRIX:
                         removeElementByType(iFilterType);
                         break;
-                    case 8:
+                    case Filter.FILTER_TYPE_DECADES_PART:
                         removeDecadsPartElementByValue(feTemp, sValue);
                         break;
                 }

@@ -343,7 +343,7 @@ namespace Lotto
 
 			// Slot 0 is the even/odd filter. An empty selection still replaces the element, which
 			// clears earlier choices.
-			mainFilter.replaceElementValue(0, values);
+			mainFilter.replaceElementValue(Filter.FILTER_TYPE_ODD, values);
 			updateActiveFilters();
 		}
 
@@ -368,7 +368,7 @@ namespace Lotto
 			IEnumerator rn = mainFilter.getElements().GetEnumerator();
 			while (rn.MoveNext()) {
 				FilterElement fe = (FilterElement)rn.Current;
-				if (fe.getFilterType() == 0) {
+				if (fe.getFilterType() == Filter.FILTER_TYPE_ODD) {
 					ArrayList values = fe.getAllowedValues();
 					for (int y = 0; y < values.Count;y++) {
 						int val = int.Parse(values[y].ToString());
@@ -376,29 +376,29 @@ namespace Lotto
 				        lv.SubItems.Add((7-val).ToString() + "-" + val.ToString());
 				        // The Tag is "type;value", which lets a row be mapped back to its filter
 				        // element; the sum row keeps only the type.
-				        lv.Tag = 0 + ";" + val;
+				        lv.Tag = Filter.FILTER_TYPE_ODD + ";" + val;
 					}
 				}
 
-				if (fe.getFilterType() == 1) {
+				if (fe.getFilterType() == Filter.FILTER_TYPE_LOW) {
 					ArrayList values = fe.getAllowedValues();
 					for (int y = 0; y < values.Count;y++) {
 						int val = int.Parse(values[y].ToString());
 						ListViewItem lv = lvActiveFilters.Items.Add("Мал/Голем");
 						lv.SubItems.Add(val.ToString() +"-" + (7-val).ToString());
-                        lv.Tag = 1 + ";" + val;
+                        lv.Tag = Filter.FILTER_TYPE_LOW + ";" + val;
 					}
 				}
 				
-				if (fe.getFilterType() == 2) {
+				if (fe.getFilterType() == Filter.FILTER_TYPE_SUM) {
 					int low = fe.getLowLimit();
 					int high = fe.getHighLimit();
 					ListViewItem lv = lvActiveFilters.Items.Add("Сума");
 					lv.SubItems.Add(low.ToString() + "-" + high.ToString());
-					lv.Tag = 2 + "; ";
+					lv.Tag = Filter.FILTER_TYPE_SUM + "; ";
 				}
                 
-				if (fe.getFilterType() == 5) {
+				if (fe.getFilterType() == Filter.FILTER_TYPE_CONSECUTIVE) {
 					ArrayList values = fe.getAllowedValues();					
 					for (int y = 0; y < values.Count;y++) {
 						int val = int.Parse(values[y].ToString());
@@ -422,12 +422,12 @@ namespace Lotto
 							case 13 : lv.SubItems.Add("6-1"); break;
 							case 14 : lv.SubItems.Add("7-0"); break;
 						}
-						lv.Tag = 5 + ";" + val;
+						lv.Tag = Filter.FILTER_TYPE_CONSECUTIVE + ";" + val;
 					}
 				}
                 
 				//групи од (1-10,11-20,21-30,31-37)
-				if (fe.getFilterType() == 6) {
+				if (fe.getFilterType() == Filter.FILTER_TYPE_DECADES) {
 					ArrayList values = fe.getAllowedValues();
 					
 					for (int y = 0; y < values.Count; y++) {
@@ -438,32 +438,32 @@ namespace Lotto
 							ListViewItem lv = lvActiveFilters.Items.Add("Декади");				
 							string bit = val[0].ToString() + "-" + val[1].ToString() + "-" + val[2].ToString() + "-" + val[3].ToString();
 							lv.SubItems.Add(bit);
-							lv.Tag = 6 + ";" + bit;
+							lv.Tag = Filter.FILTER_TYPE_DECADES + ";" + bit;
 						}
 					}
 				}
                 
 				//бројот од последното влечење
-				if (fe.getFilterType() == 7) {	
+				if (fe.getFilterType() == Filter.FILTER_TYPE_LAST_DRAW) {	
 					ArrayList values = fe.getAllowedValues();
 					for (int y = 0; y < values.Count; y++) {
 						ListViewItem lv = lvActiveFilters.Items.Add("Последно влечење");				
 						lv.SubItems.Add(values[y].ToString());
-						lv.Tag = 7 + ";" + values[y].ToString();
+						lv.Tag = Filter.FILTER_TYPE_LAST_DRAW + ";" + values[y].ToString();
 					}
 				}
 
 				//параметрите за матрицата
-				if (fe.getFilterType() == 4) {
+				if (fe.getFilterType() == Filter.FILTER_TYPE_MATRIX) {
 					int low = fe.getLowLimit();
 					
 					ListViewItem lv = lvActiveFilters.Items.Add("Матрица-поголемо од");
 					lv.SubItems.Add(low.ToString());
-					lv.Tag = 4 + ";" + low.ToString();
+					lv.Tag = Filter.FILTER_TYPE_MATRIX + ";" + low.ToString();
 				}
 
 				//валидни комбинации од парови
-				if (fe.getFilterType() == 8) {
+				if (fe.getFilterType() == Filter.FILTER_TYPE_DECADES_PART) {
 					ArrayList values = fe.getAllowedValues();
 					// A pairs filter needs one list for each of the four groups; with fewer,
 					// nothing is listed.
@@ -472,28 +472,28 @@ namespace Lotto
 						for (int x = 0; x < a1l.Count; x++) {
 							ListViewItem lvi = lvActiveFilters.Items.Add("Декади [1-10]");
 							lvi.SubItems.Add( a1l[x].ToString() );
-							lvi.Tag = 8 + ";0~" + a1l[x];
+							lvi.Tag = Filter.FILTER_TYPE_DECADES_PART + ";0~" + a1l[x];
 						}
 						
 						a1l = (ArrayList)values[1];
 						for (int x = 0; x < a1l.Count; x++) {
 							ListViewItem lvi = lvActiveFilters.Items.Add("Декади [11-20]");
 							lvi.SubItems.Add( a1l[x].ToString() );
-							lvi.Tag = 8 + ";1~" + a1l[x];							
+							lvi.Tag = Filter.FILTER_TYPE_DECADES_PART + ";1~" + a1l[x];							
 						}
 						
 						a1l = (ArrayList)values[2];
 						for (int x = 0; x < a1l.Count; x++) {
 							ListViewItem lvi = lvActiveFilters.Items.Add("Декади [21-30]");
 							lvi.SubItems.Add( a1l[x].ToString() );
-							lvi.Tag = 8 + ";2~" + a1l[x];							
+							lvi.Tag = Filter.FILTER_TYPE_DECADES_PART + ";2~" + a1l[x];							
 						}
 						
 						a1l = (ArrayList)values[3];
 						for (int x = 0; x < a1l.Count; x++) {
 							ListViewItem lvi = lvActiveFilters.Items.Add("Декади [31-37]");
 							lvi.SubItems.Add( a1l[x].ToString() );
-							lvi.Tag = 8 + ";3~" + a1l[x];							
+							lvi.Tag = Filter.FILTER_TYPE_DECADES_PART + ";3~" + a1l[x];							
 						}
 					}
 				}
@@ -530,7 +530,7 @@ namespace Lotto
 				}
 			}
 			
-			mainFilter.replaceElementValue(1, values);
+			mainFilter.replaceElementValue(Filter.FILTER_TYPE_LOW, values);
 			updateActiveFilters();
 		}
 
@@ -542,7 +542,7 @@ namespace Lotto
 			if (low >= high) {
 				MessageBox.Show("Долната граница не смее да биде поголема или еднаква од горната!", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			} else {
-				mainFilter.replaceElementValue(2, low, high);	
+				mainFilter.replaceElementValue(Filter.FILTER_TYPE_SUM, low, high);	
 				updateActiveFilters();
 			}
 		}
@@ -572,7 +572,7 @@ namespace Lotto
 				}
 			}
 
-			mainFilter.replaceElementValue(5, values);
+			mainFilter.replaceElementValue(Filter.FILTER_TYPE_CONSECUTIVE, values);
 			updateActiveFilters();
 		}
 		
@@ -591,7 +591,7 @@ namespace Lotto
 				}
 			}
 
-			mainFilter.replaceElementValue(6, values);
+			mainFilter.replaceElementValue(Filter.FILTER_TYPE_DECADES, values);
 			updateActiveFilters();
 		}
 		
@@ -616,7 +616,7 @@ namespace Lotto
 				}
 			}
 
-			mainFilter.replaceElementValue(7, values);
+			mainFilter.replaceElementValue(Filter.FILTER_TYPE_LAST_DRAW, values);
 			updateActiveFilters();
 		}
 
@@ -624,7 +624,7 @@ namespace Lotto
 			int low = int.Parse(nudMatrix.Value.ToString());			
 			
 			// The matrix filter uses only a lower limit; the high limit is passed as 0.
-			mainFilter.replaceElementValue(4, low, 0);	
+			mainFilter.replaceElementValue(Filter.FILTER_TYPE_MATRIX, low, 0);	
 			updateActiveFilters();
 		}
 
@@ -767,14 +767,14 @@ namespace Lotto
 
 			if (n1 > 0 && n1 <= 37 && n2 > 0 && n2 <= 37 && n3 > 0 && n3 <= 37 && n4 > 0 && n4 <= 37 && n5 > 0 && n5 <= 37 && n6 > 0 && n6 <= 37 && n7 > 0 && n7 <= 37) {
 				// A null result means a duplicate was found and the draw is not added.
-				ArrayList newDraw = checkDuplicates(n1, n2, n3, n4, n5, n6, n7);
-				if (newDraw != null) {
+				ArrayList newNumbers = checkDuplicates(n1, n2, n3, n4, n5, n6, n7);
+				if (newNumbers != null) {
 					// byte.Parse throws if the draw-number text is not a number from 0 to 255.
-					byte count = byte.Parse(cbAddDrawNumber.Text);
-					DrawDate newNumber = new DrawDate((byte)newDraw[0], (byte)newDraw[1], (byte)newDraw[2], (byte)newDraw[3], (byte)newDraw[4], (byte)newDraw[5], (byte)newDraw[6], dtpAddDraw.Value, count);
+					byte drawNum = byte.Parse(cbAddDrawNumber.Text);
+					DrawDate newDraw = new DrawDate((byte)newNumbers[0], (byte)newNumbers[1], (byte)newNumbers[2], (byte)newNumbers[3], (byte)newNumbers[4], (byte)newNumbers[5], (byte)newNumbers[6], dtpAddDraw.Value, drawNum);
 					// -1 means the draw was not inserted; otherwise the index is where it landed,
 					// and that row is selected after fillDraws rebuilds the list.
-					int index = Utils.addDrawToListOrdered(currentDraws, newNumber);
+					int index = Utils.addDrawToListOrdered(currentDraws, newDraw);
 					if (index != -1) {
 						emptyNewEdits();
 						gbSaveChanges.Visible = true;

@@ -618,7 +618,7 @@ namespace Lotto
 
 			// Any earlier type-8 element is dropped first, so at most one exists. If no box is
 			// ticked, the filter is simply removed.
-			mainFilter.removeElementByType(8);
+			mainFilter.removeElementByType(Filter.FILTER_TYPE_DECADES_PART);
 
 			if ((firstValues.Count > 0)||(secondValues.Count > 0)||(thirdValues.Count > 0)||(fourthValues.Count > 0))
 			{
@@ -628,7 +628,7 @@ namespace Lotto
 				filterValue.Add(secondValues);
 				filterValue.Add(thirdValues);
 				filterValue.Add(fourthValues);
-				FilterElement fe = new FilterElement(8, filterValue);
+				FilterElement fe = new FilterElement(Filter.FILTER_TYPE_DECADES_PART, filterValue);
 				mainFilter.addElement(fe);
 			}
 
@@ -651,8 +651,7 @@ namespace Lotto
 					// The Tag holds "type;value". Only entries with both parts are removed from
 					// the filter and unchecked.
 					string data = lvActiveFilters.SelectedItems[count].Tag.ToString();                                               
-					string dataStrip = data;
-					string[] dataValues = dataStrip.Split(';');
+					string[] dataValues = data.Split(';');
 					if (dataValues.Length > 1)
 					{
 						mainFilter.removeElementByTypeAndValue(Int32.Parse(dataValues[0]), dataValues[1]);

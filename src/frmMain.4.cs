@@ -86,31 +86,31 @@ namespace Lotto {
 		/// </summary>
 		private void uncheckFilterElement(int iFilterType, String sValue) {
 			switch(iFilterType) {
-				case 0: //Even odd
+				case Filter.FILTER_TYPE_ODD: //Even odd
 					uncheckElementByValue(lvEvenOdd, sValue);
 					break;
-				case 1: //Low high
+				case Filter.FILTER_TYPE_LOW: //Low high
 					uncheckElementByValue(lvLowHigh, sValue);					
 					break;
-				case 2: //Sums
+				case Filter.FILTER_TYPE_SUM: //Sums
 					// Clearing a sums filter puts both bounds back to 28 and 238, the same
 					// defaults uncheckAllFilterElements uses.
 					nudSumsFrom.Value = 28;
 					nudSumsTo.Value = 238;
 					break;
-				case 8: //Decads part
+				case Filter.FILTER_TYPE_DECADES_PART: //Decads part
 					uncheckDecadsPartElementByValue(sValue);
 					break;
-				case 4: //Matrix
+				case Filter.FILTER_TYPE_MATRIX: //Matrix
 					nudMatrix.Value = 0;
 					break;
-				case 5: //Consecutives
+				case Filter.FILTER_TYPE_CONSECUTIVE: //Consecutives
 					uncheckElementByValue(lvConsecutive, sValue);
 					break;
-				case 6: //Decads
+				case Filter.FILTER_TYPE_DECADES: //Decads
 					uncheckElementByValue(lvDecads, sValue);
 					break;
-				case 7: //Last number draw
+				case Filter.FILTER_TYPE_LAST_DRAW: //Last number draw
 					uncheckElementByValue(lvLastDraw, sValue);					
 					break;
 			}
