@@ -859,7 +859,7 @@ namespace Lotto
             // GetUpperBound + 1 is the number of draws. Holding it as a double makes the
             // percentages below use floating-point division.
             double drawsCount = (double)draws.GetUpperBound(0) + 1;
-            int evenCount = 0;
+            int oddCount = 0;
 
             lvEvenOdd.BeginUpdate();
             lvEvenOdd.ListViewItemSorter = null;
@@ -882,9 +882,9 @@ namespace Lotto
                 }
 
                 li.SubItems.Add(counted[7 - i].ToString());
-                // Despite its name, this sums the odd numbers across all draws: the number of
+                // This sums the odd numbers across all draws: the number of
                 // draws with k odd numbers, times k.
-                evenCount = evenCount + counted[7 - i] * (7 - i);
+                oddCount = oddCount + counted[7 - i] * (7 - i);
                 // Percentage of draws with this split. For example, 30 of 150 draws gives 20.
                 double val = Math.Round((counted[7 - i] * 100) / drawsCount, 2);
                 li.SubItems.Add(Utils.formatProcent(val));
@@ -907,10 +907,10 @@ namespace Lotto
 
             // draws × 7 is the total number of balls drawn. The even count is that total minus the
             // odd total.
-            this.lblParniCnt.Text = (drawsCount * 7 - evenCount).ToString();
-            this.lblNeparniCnt.Text = (evenCount).ToString();
-            this.lblParniPrc.Text = Utils.formatProcent(Math.Round((drawsCount * 7 - evenCount) * 100 / (drawsCount * 7), 2));
-            this.lblNeparniPrc.Text = Utils.formatProcent(Math.Round(evenCount * 100 / (drawsCount * 7), 2));
+            this.lblParniCnt.Text = (drawsCount * 7 - oddCount).ToString();
+            this.lblNeparniCnt.Text = (oddCount).ToString();
+            this.lblParniPrc.Text = Utils.formatProcent(Math.Round((drawsCount * 7 - oddCount) * 100 / (drawsCount * 7), 2));
+            this.lblNeparniPrc.Text = Utils.formatProcent(Math.Round(oddCount * 100 / (drawsCount * 7), 2));
         }
 
         private void updateMaliGolemi(Draw[] draws)
