@@ -516,13 +516,13 @@ namespace Lotto
 					&& combW <= iKombHigh) 
 				{
 					ListViewItem lvi = lvCombinations.Items.Add(i+".");
-					lvi.SubItems.Add(Utils.LeadingZero((ushort)dwComb.getNumber(0))+"-"+
-						Utils.LeadingZero((ushort)dwComb.getNumber(1))+"-"+
-						Utils.LeadingZero((ushort)dwComb.getNumber(2))+"-"+
-						Utils.LeadingZero((ushort)dwComb.getNumber(3))+"-"+
-						Utils.LeadingZero((ushort)dwComb.getNumber(4))+"-"+
-						Utils.LeadingZero((ushort)dwComb.getNumber(5))+"-"+
-						Utils.LeadingZero((ushort)dwComb.getNumber(6)));
+					lvi.SubItems.Add(Utils.LeadingZero(dwComb.getNumber(0))+"-"+
+						Utils.LeadingZero(dwComb.getNumber(1))+"-"+
+						Utils.LeadingZero(dwComb.getNumber(2))+"-"+
+						Utils.LeadingZero(dwComb.getNumber(3))+"-"+
+						Utils.LeadingZero(dwComb.getNumber(4))+"-"+
+						Utils.LeadingZero(dwComb.getNumber(5))+"-"+
+						Utils.LeadingZero(dwComb.getNumber(6)));
 					lvi.SubItems.Add(numW.ToString());
 					lvi.SubItems.Add(matW.ToString());
 					lvi.SubItems.Add((dwComb.getNumberWeight() 

@@ -522,13 +522,13 @@ namespace Lotto
 			{
 				Draw  d = (Draw)combinations[i];
 				ListViewItem li = lvCombinations.Items.Add((i + 1).ToString() + ".");
-				li.SubItems.Add(Utils.LeadingZero((ushort)(d.getNumber(0))) + "-" 
-					+ Utils.LeadingZero((ushort)(d.getNumber(1))) + "-" 
-					+ Utils.LeadingZero((ushort)(d.getNumber(2))) + "-"  
-					+ Utils.LeadingZero((ushort)(d.getNumber(3))) + "-" 
-					+ Utils.LeadingZero((ushort)(d.getNumber(4))) + "-"  
-					+ Utils.LeadingZero((ushort)(d.getNumber(5))) + "-" 
-					+ Utils.LeadingZero((ushort)(d.getNumber(6)))
+				li.SubItems.Add(Utils.LeadingZero(d.getNumber(0)) + "-" 
+					+ Utils.LeadingZero(d.getNumber(1)) + "-" 
+					+ Utils.LeadingZero(d.getNumber(2)) + "-"  
+					+ Utils.LeadingZero(d.getNumber(3)) + "-" 
+					+ Utils.LeadingZero(d.getNumber(4)) + "-"  
+					+ Utils.LeadingZero(d.getNumber(5)) + "-" 
+					+ Utils.LeadingZero(d.getNumber(6))
 					);
 				li.SubItems.Add(d.CalculateSum().ToString());
 
@@ -651,7 +651,7 @@ namespace Lotto
 
 				for (int i = 0; i < lvCombinations.Items.Count; i++)
 				{
-					ListViewItem lvItem = lvCombinations.Items[i] as ListViewItem;
+					ListViewItem lvItem = lvCombinations.Items[i];
 					// Fixed widths keep the columns aligned. Seven two-character numbers and six
 					// dashes make 20 characters, padded to 22.
 					sw.WriteLine(Utils.addEmptySpacesLeft(lvItem.Text, 4) + seprator +

@@ -589,13 +589,13 @@ namespace Lotto
 				Draw d = (Draw) myenum.Current;
 				ListViewItem li = lvCombinations.Items.Add( rb + "." );
 				li.SubItems.Add( 
-					Utils.LeadingZero( (ushort) d.getNumber( 0 ) ) + "-" +
-					Utils.LeadingZero( (ushort) d.getNumber( 1 ) ) + "-" +
-					Utils.LeadingZero( (ushort) d.getNumber( 2 ) ) + "-" +
-					Utils.LeadingZero( (ushort) d.getNumber( 3 ) ) + "-" +
-					Utils.LeadingZero( (ushort) d.getNumber( 4 ) ) + "-" +
-					Utils.LeadingZero( (ushort) d.getNumber( 5 ) ) + "-" +
-					Utils.LeadingZero( (ushort) d.getNumber( 6 ) ) );
+					Utils.LeadingZero( d.getNumber( 0 ) ) + "-" +
+					Utils.LeadingZero( d.getNumber( 1 ) ) + "-" +
+					Utils.LeadingZero( d.getNumber( 2 ) ) + "-" +
+					Utils.LeadingZero( d.getNumber( 3 ) ) + "-" +
+					Utils.LeadingZero( d.getNumber( 4 ) ) + "-" +
+					Utils.LeadingZero( d.getNumber( 5 ) ) + "-" +
+					Utils.LeadingZero( d.getNumber( 6 ) ) );
 				// Two empty cells hold the places of the hits and winnings columns so every row
 				// has all four columns.
 				li.SubItems.Add( "" );

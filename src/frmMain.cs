@@ -561,7 +561,7 @@ namespace Lotto
                             // Numbers are shown with leading zeros and joined by dashes. The
                             // selected row is later split on the dashes and matched against label
                             // names.
-                            li.SubItems.Add(Utils.LeadingZero((ushort)draw.getNumber(0)) + "-" + Utils.LeadingZero((ushort)draw.getNumber(1)) + "-" + Utils.LeadingZero((ushort)draw.getNumber(2)) + "-" + Utils.LeadingZero((ushort)draw.getNumber(3)) + "-" + Utils.LeadingZero((ushort)draw.getNumber(4)) + "-" + Utils.LeadingZero((ushort)draw.getNumber(5)) + "-" + Utils.LeadingZero((ushort)draw.getNumber(6)));
+                            li.SubItems.Add(Utils.LeadingZero(draw.getNumber(0)) + "-" + Utils.LeadingZero(draw.getNumber(1)) + "-" + Utils.LeadingZero(draw.getNumber(2)) + "-" + Utils.LeadingZero(draw.getNumber(3)) + "-" + Utils.LeadingZero(draw.getNumber(4)) + "-" + Utils.LeadingZero(draw.getNumber(5)) + "-" + Utils.LeadingZero(draw.getNumber(6)));
                         }
                     }
 

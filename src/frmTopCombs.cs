@@ -1438,13 +1438,13 @@ public partial class frmTopCombs : System.Windows.Forms.Form {
 				itm.BackColor = Color.White;
 			else
 				itm.BackColor = Color.Gainsboro;
-			itm.SubItems.Add(Utils.LeadingZero((UInt16)draws[i].getNumber(0)) + "-"
-				+ Utils.LeadingZero((UInt16)draws[i].getNumber(1)) + "-"
-				+ Utils.LeadingZero((UInt16)draws[i].getNumber(2)) + "-"
-				+ Utils.LeadingZero((UInt16)draws[i].getNumber(3)) + "-"
-				+ Utils.LeadingZero((UInt16)draws[i].getNumber(4)) + "-"
-				+ Utils.LeadingZero((UInt16)draws[i].getNumber(5)) + "-"
-				+ Utils.LeadingZero((UInt16)draws[i].getNumber(6)));
+			itm.SubItems.Add(Utils.LeadingZero(draws[i].getNumber(0)) + "-"
+				+ Utils.LeadingZero(draws[i].getNumber(1)) + "-"
+				+ Utils.LeadingZero(draws[i].getNumber(2)) + "-"
+				+ Utils.LeadingZero(draws[i].getNumber(3)) + "-"
+				+ Utils.LeadingZero(draws[i].getNumber(4)) + "-"
+				+ Utils.LeadingZero(draws[i].getNumber(5)) + "-"
+				+ Utils.LeadingZero(draws[i].getNumber(6)));
 			itm.SubItems.Add(draws[i].CalculateSum().ToString());
 			int cl = draws[i].CountLow();
 			// Shown as low-high, e.g. 3 low numbers gives "3-4".
