@@ -305,9 +305,7 @@ namespace Lotto
         /// </summary>
         public static int dateToInt(DateTime date)
         {
-            int ret = 20050101;
-            ret = date.Year * 10000 + date.Month * 100 + date.Day;
-            return ret;
+            return date.Year * 10000 + date.Month * 100 + date.Day;
         }
         public static DateTime intToDate(int iDate)
         {

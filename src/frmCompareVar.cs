@@ -1791,7 +1791,7 @@ namespace Lotto
 			if(iUplata!=0)
 				lvi.SubItems.Add(Utils.formatDouble(iDobivka*100d/iUplata));
 			else
-				lvi.SubItems.Add(Utils.formatDouble((double)0));
+				lvi.SubItems.Add(Utils.formatDouble(0));
 		}
 
 		/// <summary>
@@ -1810,7 +1810,7 @@ namespace Lotto
 			if(totalRow[8]!=0)
 				lvi.SubItems.Add(Utils.formatDouble(totalRow[9]*100d/totalRow[8]));
 			else
-				lvi.SubItems.Add(Utils.formatDouble((double)0));
+				lvi.SubItems.Add(Utils.formatDouble(0));
 		}
 
 		private void btnClose_Click(object sender, System.EventArgs e)
